@@ -6,7 +6,6 @@ using Microsoft.AppCenter.Crashes;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using XamarinForms.Localization;
 
 namespace GuidelinesApp
 {

@@ -176,6 +176,7 @@ namespace ixratra.PDF
 
 		[global::Android.Runtime.Register ("com/pdftron/pdf/PDFViewCtrl$ToolManager", DoNotGenerateAcw=true)]
 		internal partial class IToolManagerInvoker : global::Java.Lang.Object, IToolManager {
+			internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Java.Interop.JniPeerMembers ("com/pdftron/pdf/PDFViewCtrl$ToolManager", typeof (IToolManagerInvoker));
 
 			/// <summary>
 			/// This resolves the Java interface class that Validate tests handles against.

@@ -12,6 +12,7 @@ namespace ixratra.PDF
 {
     public partial class PDFViewCtrl : global::Android.Views.ViewGroup
     {
+#if PDFVIEWCTRL_7_REPEATS // built from their fuller copies in PDFViewCtrl.8-12.cs
         /// <summary>
         /// Values are nullable so an unset field reads as null rather than a misleading zero.
         /// </summary>
@@ -65,15 +66,16 @@ namespace ixratra.PDF
                 }
             }
         }
+#endif
 
         /// <summary>
-        /// Carries the old and new page for the progress indicator; either value may be null.
+        /// Carries the rectangle where the progress indicator page goes; it may be null.
         /// </summary>
         public class PositionProgressIndicatorPageEventArgs : EventArgs {
-            public int? OldPageNum { get; set; }
-            public int? NewPageNum { get; set; }
+            public global::ixratra.PDF.Rect Position { get; set; }
         }
 
+#if PDFVIEWCTRL_7_REPEATS // built from their fuller copies in PDFViewCtrl.8-12.cs
         public class TextSearchEndEventArgs : global::System.EventArgs
         {
 
@@ -96,11 +98,13 @@ namespace ixratra.PDF
 
             public global::System.Int32? Success { get; set; }
         }
+#endif
 
         public class UniversalDocumentConversionEventArgs : global::System.EventArgs
         {
 
-            public global::System.Int32? DocumentConversionResult { get; set; }
+            public ConversionState State { get; set; }
+            public int TotalPagesConverted { get; set; }
         }
 
         /// <summary>

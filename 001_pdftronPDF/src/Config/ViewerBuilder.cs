@@ -158,6 +158,19 @@ namespace pdftron.PDF.Config {
 			return __ret;
 		}
 
+		/// <summary>
+		/// Builds the tabbed viewer through SkeletalFragmentBuilder's steps: checks the settings
+		/// (CheckArgs), then gives a new PdfViewCtrlTabHostFragment the Bundle of CreateBundle as
+		/// its arguments. The host opens the file they name when it is shown.
+		/// </summary>
+		public virtual global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment Build (global::Android.Content.Context p0)
+		{
+			CheckArgs (p0);
+			var fragment = new global::pdftron.PDF.Controls.PdfViewCtrlTabHostFragment ();
+			fragment.Arguments = CreateBundle (p0);
+			return fragment;
+		}
+
 		static Delegate cb_describeContents;
 #pragma warning disable 0169
 		static Delegate GetDescribeContentsHandler ()

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace pdftron.PDF.Controls {
 	
 	
-	public partial class PdfViewCtrlTabFragment : global::Android.Support.V4.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::NativeThumbnailSlider.IOnThumbnailSliderTrackingListener, global::UndoRedoPopupWindow.IOnUndoRedoListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public partial class PdfViewCtrlTabFragment : global::Android.Support.V4.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, NativeReflowControl.IOnReflowTapListener, NativeThumbnailSlider.IOnThumbnailSliderTrackingListener, UndoRedoPopupWindow.IOnUndoRedoListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 		
 		/// <summary>
 		/// Each bound method uses three parts. There is a handler getter that caches the callback,
@@ -394,9 +394,9 @@ namespace pdftron.PDF.Controls {
 		/// Factory handed to EventHelper. It is used only when no live implementor exists, and each
 		/// new implementor receives this fragment.
 		/// </summary>
-		global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor __CreateIAnnotationToolbarListenerImplementor ()
+		NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor __CreateIAnnotationToolbarListenerImplementor ()
 		{
-			return new global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor (this);
+			return new NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor (this);
 		}
 		
 		public event global::System.EventHandler AnnotationToolbarClosed {
@@ -405,7 +405,7 @@ namespace pdftron.PDF.Controls {
 				// weak_implementor_AddAnnotationToolbarListener. The first handler added creates
 				// the implementor and registers it with AddAnnotationToolbarListener. Later
 				// handlers only attach to that existing implementor.
-				global::Java.Interop.EventHelper.AddEventHandler<global::NativeAnnotationToolbar.IAnnotationToolbarListener, global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<NativeAnnotationToolbar.IAnnotationToolbarListener, NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor>(
 						ref weak_implementor_AddAnnotationToolbarListener,
 						__CreateIAnnotationToolbarListenerImplementor,
 						AddAnnotationToolbarListener,
@@ -417,9 +417,9 @@ namespace pdftron.PDF.Controls {
 				// handler is left on any of its events. A handler still on AnnotationToolbarShown
 				// therefore keeps the listener registered after AnnotationToolbarClosed has been
 				// emptied.
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::NativeAnnotationToolbar.IAnnotationToolbarListener, global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor> (
+				global::Java.Interop.EventHelper.RemoveEventHandler<NativeAnnotationToolbar.IAnnotationToolbarListener, NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor> (
 						ref weak_implementor_AddAnnotationToolbarListener,
-						global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor.__IsEmpty,
+						NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor.__IsEmpty,
 						RemoveAnnotationToolbarListener,
 						(__h) => __h.OnAnnotationToolbarClosedHandler -= value);
 			}
@@ -427,16 +427,16 @@ namespace pdftron.PDF.Controls {
 		
 		public event global::System.EventHandler AnnotationToolbarShown {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::NativeAnnotationToolbar.IAnnotationToolbarListener, global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<NativeAnnotationToolbar.IAnnotationToolbarListener, NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor>(
 						ref weak_implementor_AddAnnotationToolbarListener,
 						__CreateIAnnotationToolbarListenerImplementor,
 						AddAnnotationToolbarListener,
 						(__h) => __h.OnAnnotationToolbarShownHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::NativeAnnotationToolbar.IAnnotationToolbarListener, global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor> (
+				global::Java.Interop.EventHelper.RemoveEventHandler<NativeAnnotationToolbar.IAnnotationToolbarListener, NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor> (
 						ref weak_implementor_AddAnnotationToolbarListener,
-						global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor.__IsEmpty,
+						NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor.__IsEmpty,
 						RemoveAnnotationToolbarListener,
 						(__h) => __h.OnAnnotationToolbarShownHandler -= value);
 			}
@@ -446,18 +446,18 @@ namespace pdftron.PDF.Controls {
 		/// This event carries ShowAnnotationToolbarByShortcutEventArgs rather than plain EventArgs.
 		/// It still goes through the same shared toolbar implementor as the two events above.
 		/// </summary>
-		public event global::System.EventHandler<global::NativeAnnotationToolbar.ShowAnnotationToolbarByShortcutEventArgs> ShowAnnotationToolbarByShortcut {
+		public event global::System.EventHandler<NativeAnnotationToolbar.ShowAnnotationToolbarByShortcutEventArgs> ShowAnnotationToolbarByShortcut {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::NativeAnnotationToolbar.IAnnotationToolbarListener, global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<NativeAnnotationToolbar.IAnnotationToolbarListener, NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor>(
 						ref weak_implementor_AddAnnotationToolbarListener,
 						__CreateIAnnotationToolbarListenerImplementor,
 						AddAnnotationToolbarListener,
 						(__h) => __h.OnShowAnnotationToolbarByShortcutHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::NativeAnnotationToolbar.IAnnotationToolbarListener, global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor> (
+				global::Java.Interop.EventHelper.RemoveEventHandler<NativeAnnotationToolbar.IAnnotationToolbarListener, NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor> (
 						ref weak_implementor_AddAnnotationToolbarListener,
-						global::NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor.__IsEmpty,
+						NativeAnnotationToolbar.IAnnotationToolbarListenerImplementor.__IsEmpty,
 						RemoveAnnotationToolbarListener,
 						(__h) => __h.OnShowAnnotationToolbarByShortcutHandler -= value);
 			}

@@ -58,7 +58,7 @@ namespace pdftron.PDF.Controls
             return JNIEnv.ToLocalJniHandle(fragment.CurrentFileInfo);
         }
 
-        public virtual pdftron.PDF.Model.FileInfo CurrentFileInfo
+        public virtual unsafe pdftron.PDF.Model.FileInfo CurrentFileInfo
         {
             [Register("getCurrentFileInfo", "()Lcom/pdftron/pdf/model/FileInfo;", "GetGetCurrentFileInfoHandler")]
             get
@@ -89,7 +89,7 @@ namespace pdftron.PDF.Controls
             return fragment.CurrentFileSize;
         }
 
-        public virtual long CurrentFileSize
+        public virtual unsafe long CurrentFileSize
         {
             [Register("getCurrentFileSize", "()J", "GetGetCurrentFileSizeHandler")]
             get
@@ -112,7 +112,7 @@ namespace pdftron.PDF.Controls
             return JNIEnv.ToLocalJniHandle(fragment.CurrentPageInfo);
         }
 
-        public virtual pdftron.PDF.Tools.Utils.PageBackButtonInfo CurrentPageInfo
+        public virtual unsafe pdftron.PDF.Tools.Utils.PageBackButtonInfo CurrentPageInfo
         {
             [Register("getCurrentPageInfo", "()Lcom/pdftron/pdf/utils/PageBackButtonInfo;", "GetGetCurrentPageInfoHandler")]
             get
@@ -135,7 +135,7 @@ namespace pdftron.PDF.Controls
             return JNIEnv.ToLocalJniHandle(fragment.File);
         }
 
-        public virtual Java.IO.File File
+        public virtual unsafe Java.IO.File File
         {
             [Register("getFile", "()Ljava/io/File;", "GetGetFileHandler")]
             get
@@ -160,7 +160,7 @@ namespace pdftron.PDF.Controls
             return JNIEnv.NewString(fragment.FilePath);
         }
 
-        public virtual string FilePath
+        public virtual unsafe string FilePath
         {
             [Register("getFilePath", "()Ljava/lang/String;", "GetGetFilePathHandler")]
             get
@@ -189,7 +189,7 @@ namespace pdftron.PDF.Controls
             return fragment.HasUserCropBox;
         }
 
-        public virtual bool HasUserCropBox
+        public virtual unsafe bool HasUserCropBox
         {
             [Register("hasUserCropBox", "()Z", "GetHasUserCropBoxHandler")]
             get
@@ -215,7 +215,7 @@ namespace pdftron.PDF.Controls
             return fragment.HasWarnedAboutCanNotEditDuringConversion;
         }
 
-        public virtual bool HasWarnedAboutCanNotEditDuringConversion
+        public virtual unsafe bool HasWarnedAboutCanNotEditDuringConversion
         {
             [Register("getHasWarnedAboutCanNotEditDuringConversion", "()Z", "GetGetHasWarnedAboutCanNotEditDuringConversionHandler")]
             get
@@ -237,7 +237,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsAnnotationMode;
         }
 
-        public virtual bool IsAnnotationMode
+        public virtual unsafe bool IsAnnotationMode
         {
             [Register("isAnnotationMode", "()Z", "GetIsAnnotationModeHandler")]
             get
@@ -259,7 +259,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsContinuousPageMode;
         }
 
-        public virtual bool IsContinuousPageMode
+        public virtual unsafe bool IsContinuousPageMode
         {
             [Register("isContinuousPageMode", "()Z", "GetIsContinuousPageModeHandler")]
             get
@@ -281,7 +281,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsDocModifiedAfterOpening;
         }
 
-        public virtual bool IsDocModifiedAfterOpening
+        public virtual unsafe bool IsDocModifiedAfterOpening
         {
             [Register("isDocModifiedAfterOpening", "()Z", "GetIsDocModifiedAfterOpeningHandler")]
             get
@@ -303,7 +303,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsDocumentReady;
         }
 
-        public virtual bool IsDocumentReady
+        public virtual unsafe bool IsDocumentReady
         {
             [Register("isDocumentReady", "()Z", "GetIsDocumentReadyHandler")]
             get
@@ -325,7 +325,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsNavigationListShowing;
         }
 
-        public virtual bool IsNavigationListShowing
+        public virtual unsafe bool IsNavigationListShowing
         {
             [Register("isNavigationListShowing", "()Z", "GetIsNavigationListShowingHandler")]
             get
@@ -355,7 +355,7 @@ namespace pdftron.PDF.Controls
         /// Java subclasses and callbacks reach this protected property through its Register
         /// attribute; changing the signature string breaks that link.
         /// </summary>
-        protected virtual bool IsNightModeForToolManager
+        protected virtual unsafe bool IsNightModeForToolManager
         {
             [Register("isNightModeForToolManager", "()Z", "GetIsNightModeForToolManagerHandler")]
             get
@@ -377,7 +377,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsNonContinuousVerticalPageMode;
         }
 
-        public virtual bool IsNonContinuousVerticalPageMode
+        public virtual unsafe bool IsNonContinuousVerticalPageMode
         {
             [Register("isNonContinuousVerticalPageMode", "()Z", "GetIsNonContinuousVerticalPageModeHandler")]
             get
@@ -399,7 +399,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsNotPdf;
         }
 
-        public virtual bool IsNotPdf
+        public virtual unsafe bool IsNotPdf
         {
             [Register("isNotPdf", "()Z", "GetIsNotPdfHandler")]
             get
@@ -421,7 +421,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsOpenFileFailed;
         }
 
-        public virtual bool IsOpenFileFailed
+        public virtual unsafe bool IsOpenFileFailed
         {
             [Register("isOpenFileFailed", "()Z", "GetIsOpenFileFailedHandler")]
             get
@@ -443,7 +443,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsPasswordProtected;
         }
 
-        public virtual bool IsPasswordProtected
+        public virtual unsafe bool IsPasswordProtected
         {
             [Register("isPasswordProtected", "()Z", "GetIsPasswordProtectedHandler")]
             get
@@ -465,7 +465,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsSinglePageMode;
         }
 
-        public virtual bool IsSinglePageMode
+        public virtual unsafe bool IsSinglePageMode
         {
             [Register("isSinglePageMode", "()Z", "GetIsSinglePageModeHandler")]
             get
@@ -487,7 +487,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsTabReadOnly;
         }
 
-        public virtual bool IsTabReadOnly
+        public virtual unsafe bool IsTabReadOnly
         {
             [Register("isTabReadOnly", "()Z", "GetIsTabReadOnlyHandler")]
             get
@@ -509,7 +509,7 @@ namespace pdftron.PDF.Controls
             return fragment.IsThumbSliderVisible;
         }
 
-        public virtual bool IsThumbSliderVisible
+        public virtual unsafe bool IsThumbSliderVisible
         {
             [Register("isThumbSliderVisible", "()Z", "GetIsThumbSliderVisibleHandler")]
             get
@@ -535,7 +535,7 @@ namespace pdftron.PDF.Controls
             return JNIEnv.ToLocalJniHandle(fragment.OpenUrlCacheFolder);
         }
 
-        protected virtual Java.IO.File OpenUrlCacheFolder
+        protected virtual unsafe Java.IO.File OpenUrlCacheFolder
         {
             [Register("getOpenUrlCacheFolder", "()Ljava/io/File;", "GetGetOpenUrlCacheFolderHandler")]
             get
@@ -564,7 +564,7 @@ namespace pdftron.PDF.Controls
         /// This hands out the view control the Java fragment holds; the wrapper can refer to the
         /// same Java object across calls.
         /// </summary>
-        public virtual ixratra.PDF.PDFViewCtrl PDFViewCtrl
+        public virtual unsafe ixratra.PDF.PDFViewCtrl PDFViewCtrl
         {
             [Register("getPDFViewCtrl", "()Lcom/pdftron/pdf/PDFViewCtrl;", "GetGetPDFViewCtrlHandler")]
             get
@@ -591,7 +591,7 @@ namespace pdftron.PDF.Controls
         /// The dialog fragment is exposed to subclasses only; Java can still reach the override
         /// through the registered handler.
         /// </summary>
-        protected virtual PasswordDialogFragment PasswordDialog
+        protected virtual unsafe PasswordDialogFragment PasswordDialog
         {
             [Register("getPasswordDialog", "()Lcom/pdftron/pdf/controls/PasswordDialogFragment;", "GetGetPasswordDialogHandler")]
             get
@@ -618,7 +618,7 @@ namespace pdftron.PDF.Controls
         /// When Java has no document open, a null handle comes back, and GetObject turns it into a
         /// null reference.
         /// </summary>
-        public virtual ixratra.PDF.PDFDoc PdfDoc
+        public virtual unsafe ixratra.PDF.PDFDoc PdfDoc
         {
             [Register("getPdfDoc", "()Lcom/pdftron/pdf/PDFDoc;", "GetGetPdfDocHandler")]
             get
@@ -645,7 +645,7 @@ namespace pdftron.PDF.Controls
         /// Protected like the other manager accessors, so only subclasses and Java callbacks reach
         /// it.
         /// </summary>
-        protected virtual pdftron.PDF.Tools.Utils.FileInfoManager RecentFilesManager
+        protected virtual unsafe pdftron.PDF.Tools.Utils.FileInfoManager RecentFilesManager
         {
             [Register("getRecentFilesManager", "()Lcom/pdftron/pdf/utils/FileInfoManager;", "GetGetRecentFilesManagerHandler")]
             get

@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace pdftron.PDF.Controls {
-	public partial class PdfViewCtrlTabFragment : global::Android.Support.V4.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, global::NativeReflowControl.IOnReflowTapListener, global::NativeThumbnailSlider.IOnThumbnailSliderTrackingListener, global::UndoRedoPopupWindow.IOnUndoRedoListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
+	public partial class PdfViewCtrlTabFragment : global::Android.Support.V4.App.Fragment, global::ixratra.PDF.PDFViewCtrl.IDocumentDownloadListener, global::ixratra.PDF.PDFViewCtrl.IDocumentLoadListener, global::ixratra.PDF.PDFViewCtrl.IPageChangeListener, global::ixratra.PDF.PDFViewCtrl.IRenderingListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentConversionListener, global::ixratra.PDF.PDFViewCtrl.IUniversalDocumentProgressIndicatorListener, NativeReflowControl.IOnReflowTapListener, NativeThumbnailSlider.IOnThumbnailSliderTrackingListener, UndoRedoPopupWindow.IOnUndoRedoListener, global::pdftron.PDF.Dialog.PortfolioDialogFragment.IPortfolioDialogFragmentListener, global::pdftron.PDF.Tools.ToolManager.IAdvancedAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener, global::pdftron.PDF.Tools.ToolManager.IBasicAnnotationListener, global::pdftron.PDF.Tools.ToolManager.IOnGenericMotionEventListener, global::pdftron.PDF.Tools.ToolManager.IPdfDocModificationListener, global::pdftron.PDF.Tools.ToolManager.IPreToolManagerListener, global::pdftron.PDF.Tools.ToolManager.IQuickMenuListener, global::pdftron.PDF.Tools.ToolManager.IToolChangedListener {
 
 #pragma warning disable 0169
 		/// <summary>
@@ -90,7 +90,7 @@ namespace pdftron.PDF.Controls {
 			// A call with no parameters passes null for the argument pointer.
 			const string __id = "doDocumentLoaded.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -147,7 +147,7 @@ namespace pdftron.PDF.Controls {
 		{
 			const string __id = "docUnlock.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -196,7 +196,7 @@ namespace pdftron.PDF.Controls {
 		{
 			const string __id = "exitSearchMode.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -227,7 +227,7 @@ namespace pdftron.PDF.Controls {
 				// The attachment handle is borrowed for the call; its wrapper is kept alive until
 				// the call returns.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -252,7 +252,7 @@ namespace pdftron.PDF.Controls {
 		{
 			const string __id = "forceSave.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -276,7 +276,7 @@ namespace pdftron.PDF.Controls {
 		{
 			const string __id = "freeTextInlineEditingStarted.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -300,7 +300,7 @@ namespace pdftron.PDF.Controls {
 		{
 			const string __id = "freehandStylusUsedFirstTime.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -458,7 +458,7 @@ namespace pdftron.PDF.Controls {
 		{
 			const string __id = "gotoNextSearch.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -482,7 +482,7 @@ namespace pdftron.PDF.Controls {
 		{
 			const string __id = "gotoPreviousSearch.()V";
 			try {
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 			} finally {
 			}
 		}
@@ -519,7 +519,7 @@ namespace pdftron.PDF.Controls {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// Both wrappers are kept alive until the call returns, for the same reason as in
 				// the single-argument calls.
@@ -557,7 +557,7 @@ namespace pdftron.PDF.Controls {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
+				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);

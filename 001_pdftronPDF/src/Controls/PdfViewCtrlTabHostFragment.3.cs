@@ -17,7 +17,6 @@ using pdftron.PDF.Dialog;
 using pdftron.PDF.Widget;
 using pdftron.PDF.Config;
 using pdftron.PDF.Controls;
-using pdftron.PDF.Utils;
 using pdftron.PDF.Tools;
 
 using System;

@@ -10,7 +10,6 @@ using pdftron.PDF;
 using pdftron.PDF.Tools;
 using ixratra.PDF;
 using Android.OS;
-using pdftron.Filters;
 
 namespace pdftron.PDF.Tools
 {

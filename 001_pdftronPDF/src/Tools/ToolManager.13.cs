@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace pdftron.PDF.Tools {
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
-		[global::Android.Runtime.RegisterAttribute ("mono/com/pdftron/pdf/tools/ToolManager_AnnotationModificationListenerImplementor")]
 		internal sealed partial class IAnnotationModificationListenerImplementor : global::Java.Lang.Object, global::pdftron.PDF.Tools.ToolManager.IAnnotationModificationListener {
 
 			/// <summary>

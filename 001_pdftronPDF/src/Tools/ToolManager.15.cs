@@ -9,7 +9,6 @@ using Android.Views;
 using Java.Lang;
 using Java.Util;
 using pdftron.PDF;
-using pdftron.PDF.Annots;
 using System;
 using System.Collections.Generic;
 namespace pdftron.PDF.Tools {

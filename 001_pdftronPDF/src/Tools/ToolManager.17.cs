@@ -3,7 +3,6 @@ using Android.Runtime;
 
 namespace pdftron.PDF.Tools
 {
-	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw=true)]
 	public partial class ToolManager : Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
 
 		public partial class QuickMenuClickedEventArgs : global::System.EventArgs {

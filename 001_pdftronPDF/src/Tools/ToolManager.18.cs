@@ -6,9 +6,7 @@ using ixratra.PDF;
 using pdftron.PDF.Tools;
 
 namespace pdftron.PDF.Tools {
-    [global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw=true)]
     public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
-         [global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager$Tool", DoNotGenerateAcw=true)]
         internal partial class IToolInvoker : global::Java.Lang.Object, global::pdftron.PDF.Tools.ToolManager.ITool {
         /// <summary>
         /// Invoker that lets managed code drive a Java object implementing ToolManager$Tool through
@@ -17,7 +15,6 @@ namespace pdftron.PDF.Tools {
         /// that calls into Java, and a static n_ method that Java calls into, registered through a
         /// cached delegate.
         /// </summary>
-        private static Delegate cb_getNextToolMode;
 #pragma warning disable 0169
         public ToolManager.IToolModeBase NextToolMode {
             get {
@@ -55,7 +52,6 @@ namespace pdftron.PDF.Tools {
             return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.ITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).NextToolMode);
         }
 
-        private static Delegate cb_getToolMode;
 #pragma warning disable 0169
         public ToolManager.IToolModeBase ToolMode {
             get {
@@ -82,7 +78,6 @@ namespace pdftron.PDF.Tools {
             return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.ITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).ToolMode);
         }
 
-        private static Delegate cb_onAnnotPainterUpdated_IJLcom_pdftron_pdf_CurvePainter_;
 #pragma warning disable 0169
         public unsafe void OnAnnotPainterUpdated (int p0, long p1, ixratra.PDF.CurvePainter p2)
         {
@@ -124,7 +119,6 @@ namespace pdftron.PDF.Tools {
             __this.OnAnnotPainterUpdated (p0, p1, p2);
         }
 
-        private static Delegate cb_onClose;
 #pragma warning disable 0169
         public void OnClose ()
         {
@@ -148,7 +142,6 @@ namespace pdftron.PDF.Tools {
             global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.ITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).OnClose ();
         }
 
-        private static Delegate cb_onConfigurationChanged_Landroid_content_res_Configuration_;
 #pragma warning disable 0169
         public unsafe void OnConfigurationChanged (global::Android.Content.Res.Configuration newConfig)
         {
@@ -177,7 +170,6 @@ namespace pdftron.PDF.Tools {
             __this.OnConfigurationChanged (newConfig);
         }
 
-        private static Delegate cb_onCustomEvent_Ljava_lang_Object_;
 #pragma warning disable 0169
         public unsafe void OnCustomEvent (global::Java.Lang.Object p0)
         {
@@ -207,7 +199,6 @@ namespace pdftron.PDF.Tools {
             __this.OnCustomEvent (p0);
         }
 
-        private static Delegate cb_onDocumentDownloadEvent_Lcom_pdftron_pdf_PDFViewCtrl_DownloadState_IIILjava_lang_String_;
 #pragma warning disable 0169
         public unsafe void OnDocumentDownloadEvent (global::ixratra.PDF.PDFViewCtrl.DownloadState state, int pageNum, int pageDownloaded, int pageCount, string message)
         {
@@ -254,7 +245,6 @@ namespace pdftron.PDF.Tools {
             __this.OnDocumentDownloadEvent (state, pageNum, pageDownloaded, pageCount, message);
         }
 
-        private static Delegate cb_onDoubleTap_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
         public unsafe bool OnDoubleTap (global::Android.Views.MotionEvent e)
         {
@@ -285,7 +275,6 @@ namespace pdftron.PDF.Tools {
             return __this.OnDoubleTap (e);
         }
 
-        private static Delegate cb_onDoubleTapEnd_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
         public unsafe void OnDoubleTapEnd (global::Android.Views.MotionEvent e)
         {
@@ -311,7 +300,6 @@ namespace pdftron.PDF.Tools {
             __this.OnDoubleTapEnd (e);
         }
 
-        private static Delegate cb_onDoubleTapEvent_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
         public unsafe bool OnDoubleTapEvent (global::Android.Views.MotionEvent e)
         {
@@ -338,7 +326,6 @@ namespace pdftron.PDF.Tools {
             return __this.OnDoubleTapEvent (e);
         }
 
-        private static Delegate cb_onDoubleTapZoomAnimationBegin;
 #pragma warning disable 0169
         public void OnDoubleTapZoomAnimationBegin ()
         {
@@ -360,7 +347,6 @@ namespace pdftron.PDF.Tools {
             global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.ITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).OnDoubleTapZoomAnimationBegin ();
         }
 
-        private static Delegate cb_onDoubleTapZoomAnimationEnd;
 #pragma warning disable 0169
         public void OnDoubleTapZoomAnimationEnd ()
         {
@@ -382,7 +368,6 @@ namespace pdftron.PDF.Tools {
             global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.ITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).OnDoubleTapZoomAnimationEnd ();
         }
 
-        private static Delegate cb_onDown_Landroid_view_MotionEvent_;
 #pragma warning disable 0169
         public unsafe bool OnDown (global::Android.Views.MotionEvent e)
         {
@@ -409,7 +394,6 @@ namespace pdftron.PDF.Tools {
             return __this.OnDown (e);
         }
 
-        private static Delegate cb_onDraw_Landroid_graphics_Canvas_Landroid_graphics_Matrix_;
 #pragma warning disable 0169
         public unsafe void OnDraw (global::Android.Graphics.Canvas canvas, global::Android.Graphics.Matrix tfm)
         {
@@ -440,7 +424,6 @@ namespace pdftron.PDF.Tools {
             __this.OnDraw (canvas, tfm);
         }
 
-        private static Delegate cb_onDrawEdgeEffects_Landroid_graphics_Canvas_II;
 #pragma warning disable 0169
         public unsafe bool OnDrawEdgeEffects (global::Android.Graphics.Canvas p0, int p1, int p2)
         {
@@ -471,7 +454,6 @@ namespace pdftron.PDF.Tools {
             return __this.OnDrawEdgeEffects (p0, p1, p2);
         }
 
-        private static Delegate cb_onFlingStop;
 #pragma warning disable 0169
         public bool OnFlingStop ()
         {
@@ -495,7 +477,6 @@ namespace pdftron.PDF.Tools {
             return global::Java.Lang.Object.GetObject<global::pdftron.PDF.Tools.ToolManager.ITool> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).OnFlingStop ();
         }
 
-        private static Delegate cb_onKeyUp_ILandroid_view_KeyEvent_;
 #pragma warning disable 0169
         public unsafe bool OnKeyUp (int keyCode, global::Android.Views.KeyEvent event_)
         {
@@ -526,7 +507,6 @@ namespace pdftron.PDF.Tools {
             return __this.OnKeyUp (keyCode, event_);
         }
 
-        private static Delegate cb_onLayout_ZIIII;
 #pragma warning disable 0169
         /// <summary>
         /// All four edges are ints, so swapping two of them would still compile. They must stay in

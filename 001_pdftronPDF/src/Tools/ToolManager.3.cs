@@ -6,9 +6,6 @@ using Java.Interop;
 using Android.Graphics;
 using Android.Runtime;
 using pdftron.PDF;
-using pdftron.PDF.Annots;
-using pdftron.PDF.Tools.Util;
-using pdftron.SDF;
 
 namespace pdftron.PDF.Tools
 {
@@ -19,7 +16,6 @@ namespace pdftron.PDF.Tools
         /// Cached once per process; the delegate must stay referenced so the native callback
         /// registered with Java is never collected.
         /// </summary>
-        static Delegate cb_isShowAuthorDialog;
 #pragma warning disable 0169
         /// <summary>
         /// Lazily builds the JNI callback that lets Java-side overrides reach the managed getter;
@@ -42,7 +38,6 @@ namespace pdftron.PDF.Tools
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setShowAuthorDialog_Z;
 #pragma warning disable 0169
         static Delegate GetSetShowAuthorDialog_ZHandler()
         {
@@ -85,7 +80,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_isShowSignatureFromImage;
 #pragma warning disable 0169
         static Delegate GetIsShowSignatureFromImageHandler()
         {
@@ -100,7 +94,6 @@ namespace pdftron.PDF.Tools
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setShowSignatureFromImage_Z;
 #pragma warning disable 0169
         static Delegate GetSetShowSignatureFromImage_ZHandler()
         {
@@ -134,7 +127,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_isShowUndoRedo;
 #pragma warning disable 0169
         static Delegate GetIsShowUndoRedoHandler()
         {
@@ -149,7 +141,6 @@ namespace pdftron.PDF.Tools
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setShowUndoRedo_Z;
 #pragma warning disable 0169
         static Delegate GetSetShowUndoRedo_ZHandler()
         {
@@ -183,7 +174,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_isSnappingEnabledForMeasurementTools;
 #pragma warning disable 0169
         static Delegate GetIsSnappingEnabledForMeasurementToolsHandler()
         {
@@ -198,7 +188,6 @@ namespace pdftron.PDF.Tools
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setSnappingEnabledForMeasurementTools_Z;
 #pragma warning disable 0169
         static Delegate GetSetSnappingEnabledForMeasurementTools_ZHandler()
         {
@@ -232,7 +221,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_getStickyNoteShowPopup;
 #pragma warning disable 0169
         static Delegate GetGetStickyNoteShowPopupHandler()
         {
@@ -247,7 +235,6 @@ namespace pdftron.PDF.Tools
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setStickyNoteShowPopup_Z;
 #pragma warning disable 0169
         static Delegate GetSetStickyNoteShowPopup_ZHandler()
         {
@@ -285,7 +272,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_isStylusAsPen;
 #pragma warning disable 0169
         static Delegate GetIsStylusAsPenHandler()
         {
@@ -300,7 +286,6 @@ namespace pdftron.PDF.Tools
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setStylusAsPen_Z;
 #pragma warning disable 0169
         static Delegate GetSetStylusAsPen_ZHandler()
         {
@@ -334,7 +319,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_getTTS;
 #pragma warning disable 0169
         static Delegate GetGetTTSHandler()
         {
@@ -367,7 +351,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_isTextMarkupAdobeHack;
 #pragma warning disable 0169
         static Delegate GetIsTextMarkupAdobeHackHandler()
         {
@@ -382,7 +365,6 @@ namespace pdftron.PDF.Tools
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setTextMarkupAdobeHack_Z;
 #pragma warning disable 0169
         static Delegate GetSetTextMarkupAdobeHack_ZHandler()
         {
@@ -420,7 +402,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_getTool;
 #pragma warning disable 0169
         static Delegate GetGetToolHandler()
         {
@@ -437,7 +418,6 @@ namespace pdftron.PDF.Tools
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setTool_Lcom_pdftron_pdf_tools_ToolManager_Tool_;
 #pragma warning disable 0169
         static Delegate GetSetTool_Lcom_pdftron_pdf_tools_ToolManager_Tool_Handler()
         {
@@ -484,7 +464,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_getToolbarHeight;
 #pragma warning disable 0169
         static Delegate GetGetToolbarHeightHandler()
         {
@@ -513,7 +492,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_getUndoRedoManger;
 #pragma warning disable 0169
         static Delegate GetGetUndoRedoMangerHandler()
         {
@@ -542,7 +520,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_isUsingDigitalSignature;
 #pragma warning disable 0169
         static Delegate GetIsUsingDigitalSignatureHandler()
         {
@@ -557,7 +534,6 @@ namespace pdftron.PDF.Tools
         }
 #pragma warning restore 0169
 
-        static Delegate cb_setUsingDigitalSignature_Z;
 #pragma warning disable 0169
         static Delegate GetSetUsingDigitalSignature_ZHandler()
         {
@@ -591,7 +567,6 @@ namespace pdftron.PDF.Tools
             }
         }
 
-        static Delegate cb_addAnnotationModificationListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationModificationListener_;
 #pragma warning disable 0169
         static Delegate GetAddAnnotationModificationListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationModificationListener_Handler()
         {
@@ -624,7 +599,6 @@ namespace pdftron.PDF.Tools
             GC.KeepAlive(p0);
         }
 
-        static Delegate cb_addAnnotationsSelectionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationsSelectionListener_;
 #pragma warning disable 0169
         static Delegate GetAddAnnotationsSelectionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationsSelectionListener_Handler()
         {
@@ -653,7 +627,6 @@ namespace pdftron.PDF.Tools
             GC.KeepAlive(p0);
         }
 
-        static Delegate cb_addCustomizedTool_Lcom_pdftron_pdf_tools_Tool_;
 #pragma warning disable 0169
         static Delegate GetAddCustomizedTool_Lcom_pdftron_pdf_tools_Tool_Handler()
         {
@@ -688,7 +661,6 @@ namespace pdftron.PDF.Tools
         /// Callback cache for the overload that also takes an Object array; kept separate from the
         /// single-argument overload because each JNI signature needs its own delegate.
         /// </summary>
-        static Delegate cb_addCustomizedTool_Lcom_pdftron_pdf_tools_Tool_arrayLjava_lang_Object_;
 #pragma warning disable 0169
         static Delegate GetAddCustomizedTool_Lcom_pdftron_pdf_tools_Tool_arrayLjava_lang_Object_Handler()
         {

@@ -12,11 +12,8 @@ using Android.OS;
 using pdftron.PDF;
 using pdftron.PDF.Config;
 using pdftron.PDF.Tools;
-using pdftron.PDF.Utils;
-using pdftron.SDF;
 
 using ixratra.PDF;
-using pdftron.Common;
 
 using Java.Interop;
 using Java.Util;

@@ -9,35 +9,17 @@ using System;
 
 namespace pdftron.PDF.Tools
 {
-	[Register("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw=true)]
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager
 	{
 		/// <summary>
 		/// Static delegate caches, one per Java method that can be overridden. They stay null until
 		/// the matching handler is first asked for.
 		/// </summary>
-		static Delegate cb_removeAnnotationsSelectionListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationsSelectionListener_;
-		static Delegate cb_removeOnLayoutListener_Lcom_pdftron_pdf_tools_ToolManager_OnLayoutListener_;
-		static Delegate cb_removePdfDocModificationListener_Lcom_pdftron_pdf_tools_ToolManager_PdfDocModificationListener_;
-		static Delegate cb_removeToolChangedListener_Lcom_pdftron_pdf_tools_ToolManager_ToolChangedListener_;
-		static Delegate cb_reselectAnnot;
-		static Delegate cb_resetIndicator;
-		static Delegate cb_resetSkipNextTapEvent;
-		static Delegate cb_selectAnnot_Lcom_pdftron_pdf_Annot_I;
-		static Delegate cb_selectAnnot_Ljava_lang_String_I;
-		static Delegate cb_setAddImageStamperTool_Z;
-		static Delegate cb_setAdvancedAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_AdvancedAnnotationListener_;
-		static Delegate cb_setAnnotToolbarPrecedence_arrayLcom_pdftron_pdf_tools_ToolManager_ToolMode_;
-		static Delegate cb_setAnnotationToolbarListener_Lcom_pdftron_pdf_tools_ToolManager_AnnotationToolbarListener_;
-		static Delegate cb_setBasicAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_BasicAnnotationListener_;
-		static Delegate cb_setCanOpenEditToolbarFromPan_Z;
-		static Delegate cb_setCanResumePdfDocWithoutReloading_Z;
-		static Delegate cb_setDefaultToolCLass_Ljava_lang_Class_;
 		/// <summary>
 		/// Holds the JNI class and method lookups shared by every wrapper in this class; all calls
 		/// to Java go through it.
 		/// </summary>
-		internal static new readonly JniPeerMembers _members;
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/tools/ToolManager", typeof (ToolManager));
 
 		/// <summary>
 		/// Java reaches the managed override through this handler. The delegate is created on first

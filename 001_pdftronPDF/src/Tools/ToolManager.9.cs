@@ -16,25 +16,11 @@ namespace pdftron.PDF.Tools {
 	/// </para>
 	/// <docsummary>ToolManager is the main interface between the View and PDFTron SDK to handle UI actions to perform operations on documents. It implements several operations such as creating annotations, target detection, annotation editing, snapping, auto-scrolling, pre-defined tools like a pan tool, stroke tools, highlight tools, signature tool, table editing, text selection, text markup, and more. It also has built-in functionality that responds to standard hyperlinks and table of contents links. Applications using PDFTron SDK for Xamarin.Android can use this class to provide document viewing, editing and signing operations without the need to write any java code. See … <see cref="T:View" />for more information.<para>Below is a table listing the various annotation modes that are supported along with a general description of their behaviour, as well as XFDF serialization support. </para>
 	/// </docsummary>
-	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ToolManager", DoNotGenerateAcw=true)]
 	public partial class ToolManager : global::Java.Lang.Object, global::ixratra.PDF.PDFViewCtrl.IActionCompletedListener, global::ixratra.PDF.PDFViewCtrl.IToolManager {
 		/// <summary>
 		/// Each field caches the delegate that Java invokes for one overridable method. Being
 		/// static, one delegate serves every instance; it is made on first use and never cleared.
 		/// </summary>
-		static Delegate cb_setDigitalSignatureKeystorePath_Ljava_lang_String_;
-		static Delegate cb_setDisableQuickMenu_Z;
-		static Delegate cb_setEditInkAnnots_Z;
-		static Delegate cb_setExternalAnnotationManagerListener_Lcom_pdftron_pdf_tools_ToolManager_ExternalAnnotationManagerListener_;
-		static Delegate cb_setOnGenericMotionEventListener_Lcom_pdftron_pdf_tools_ToolManager_OnGenericMotionEventListener_;
-		static Delegate cb_setPreToolManagerListener_Lcom_pdftron_pdf_tools_ToolManager_PreToolManagerListener_;
-		static Delegate cb_setQuickMenuListener_Lcom_pdftron_pdf_tools_ToolManager_QuickMenuListener_;
-		static Delegate cb_setSelectedAnnot_Lcom_pdftron_pdf_Annot_I;
-		static Delegate cb_setShowSavedSignatures_Z;
-		static Delegate cb_setSpecialAnnotationListener_Lcom_pdftron_pdf_tools_ToolManager_SpecialAnnotationListener_;
-		static Delegate cb_setUsePressureSensitiveSignatures_Z;
-		static Delegate cb_showBuiltInPageNumber;
-		static Delegate cb_skipNextTapEvent;
 
 		static void n_SetDefaultToolCLass_Ljava_lang_Class_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
@@ -461,7 +447,6 @@ namespace pdftron.PDF.Tools {
 		/// listener alive; when its target is gone, the next subscription builds and registers a
 		/// new one.
 		/// </summary>
-		WeakReference weak_implementor_AddAnnotationModificationListener;
 		/// <summary>
 		/// The first subscription to any of the four events creates the implementor and passes it
 		/// to AddAnnotationModificationListener. Later subscriptions, to this or the other three

@@ -483,7 +483,7 @@ namespace pdftron.PDF.Tools {
 				return (global::pdftron.PDF.Tools.ToolManager.ToolMode[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/pdftron/pdf/tools/ToolManager$ToolMode;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::pdftron.PDF.Tools.ToolManager.ToolMode));
 			}
 
-			public int Value {
+			public unsafe int Value {
 				[global::Android.Runtime.Register ("getValue", "()I", "GetGetValueHandler")]
 				get {
 					return _members.InstanceMethods.InvokeAbstractInt32Method ("getValue.()I", this, null);

@@ -472,13 +472,13 @@ namespace GuidelinesApp.Models
                             List<DtoGuidelineLink> deletedDbGuidelineLinks = dbGuidelineLinks.Where(x => !guidelineLinksListIds.Contains(x.GuidelineLinkId)).ToList();
                             List<int> deleteGuidelineLinkIds = deletedDbGuidelineLinks.Select(x => x.GuidelineLinkId).ToList();
 
+                            CommonTasks.CleanUpFiles(deleteGuidelineLinkIds);
+
                             foreach (DtoGuidelineLink itm in dbGuidelineLinks.Where(x => !guidelineLinksListIds.Contains(x.GuidelineLinkId)).ToList())
                             {
                                 await App.LocalDB.DeleteGuidelineLinkAsync(itm);
                             }
                             await CommonTasks.DeleteCustomerGuidelines(deleteGuidelineLinkIds);
-
-                            CommonTasks.CleanUpFiles(deleteGuidelineLinkIds);
                         }
                     }
                     else // Load All Guidelines

@@ -9,7 +9,7 @@ namespace GuidelinesApp.Pages
 	public partial class Home : ContentPage
 	{
 		// Item template of the guideline list.
-		private object LoadDataTemplate_0()
+		internal static object LoadDataTemplate_0()
 		{
 			// Builds one list cell: a 95-unit icon row on top and a name row below that takes the
 			// remaining height. A new tree is made on every call, so each cell owns its own views
@@ -99,7 +99,7 @@ namespace GuidelinesApp.Pages
 		}
 
 		// Content template of the busy indicator.
-		private object LoadDataTemplate_1()
+		internal static object LoadDataTemplate_1()
 		{
 			// Both presenters sit in the same single grid cell and are centred, so BusyContent is
 			// drawn over AnimationContent. The TemplateBindings resolve only when this tree is

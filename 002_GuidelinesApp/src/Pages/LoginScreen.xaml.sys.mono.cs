@@ -19,7 +19,7 @@ namespace GuidelinesApp.Pages
             };
             this.Content = new GuidelinesApp.Pages.Views.LoginView();
         }
-        public void LoadView(GuidelinesApp.Models.Enums.ViewType viewType)
+        public async void LoadView(GuidelinesApp.Models.Enums.ViewType viewType)
         {
             switch (viewType)
             {
@@ -31,7 +31,7 @@ namespace GuidelinesApp.Pages
                     // it still stores none, the default registration URL below is used.
                     if(!Xamarin.Essentials.Preferences.ContainsKey("Register"))
                     {
-                        GuidelinesApp.Models.DataSynchronize.SetDynamicLinks();
+                        await GuidelinesApp.Models.DataSynchronize.SetDynamicLinks();
                     }
                     string url = Xamarin.Essentials.Preferences.Get("Register", "https://www.guidelines.example/register");
                     // The browser call is not awaited, and the page content stays as it was for

@@ -10,7 +10,6 @@ using GuidelinesApp.Services;
 using System.Text;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using XamarinForms.Localization;
 
 namespace GuidelinesApp.ViewModels
 {

@@ -13,7 +13,6 @@ using GuidelinesApp.Models.Database;
 using GuidelinesApp.Models.Enums;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using XamarinForms.Localization;
 
 namespace GuidelinesApp.ViewModels
 {

@@ -170,7 +170,7 @@ namespace GuidelinesApp.ViewModels
 
                         MobileAPIResponse<AuthenticationResult> response = await service.VerifyLoginAsync(Email, Password);
 
-                        if (response.Status == Status.InProgress && response.Data.IsLoginValid && !response.Data.IsEULAExpired)
+                        if (response.Status == Status.Ok && response.Data.IsLoginValid && !response.Data.IsEULAExpired)
                         {
                             CustomerID = response.Data.CustomerId.ToString();
 
@@ -219,7 +219,7 @@ namespace GuidelinesApp.ViewModels
                             masterDetailPage.Detail = new NavigationPage(new Home());
                             Application.Current.MainPage = masterDetailPage;
                         }
-                        else if (response.Status == Status.InProgress && response.Data.IsLoginValid && response.Data.IsEULAExpired)
+                        else if (response.Status == Status.Ok && response.Data.IsLoginValid && response.Data.IsEULAExpired)
                         {
                             await Application.Current.MainPage.DisplayAlert("Account Update", "Please update your user account on www.guidelineportal.example/profile and click the checkbox to accept End User License Agreement.", "ok");
                             GoToViewCommand = new Command(LoadView);
@@ -228,7 +228,7 @@ namespace GuidelinesApp.ViewModels
                         {
                             IsBusyIndicator = false;
 
-                            if (response.Status != Status.InProgress)
+                            if (response.Status != Status.Ok)
                             {
                                 await Application.Current.MainPage.DisplayAlert("Network Issue", "Please connect to the internet and try again!", "ok");
                             }
@@ -271,7 +271,7 @@ namespace GuidelinesApp.ViewModels
 
                         MobileAPIResponse<ForgotPasswordResult> response = await service.ForgotPasswordAsync(Email);
 
-                        if (response.Status == Status.InProgress && response.Data.IsValidEmail && response.Data.IsResetEmailSent)
+                        if (response.Status == Status.Ok && response.Data.IsValidEmail && response.Data.IsResetEmailSent)
                         {
                             IsBusyIndicator = false;
                             IsResetSuccess = true;
@@ -283,11 +283,11 @@ namespace GuidelinesApp.ViewModels
                             IsBusyIndicator = false;
                             IsResetSuccess = false;
 
-                            if (response.Status != Status.InProgress)
+                            if (response.Status != Status.Ok)
                             {
                                 await Application.Current.MainPage.DisplayAlert("Network Issue", "Please connect to the internet and try again!", "ok");
                             }
-                            else if (response.Status == Status.InProgress)
+                            else if (response.Status == Status.Ok)
                             {
                                 await Application.Current.MainPage.DisplayAlert("Reset Failed", response.Data.ValidationMessage, "ok");
                             }

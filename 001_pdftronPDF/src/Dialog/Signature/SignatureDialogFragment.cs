@@ -350,7 +350,7 @@ namespace pdftron.PDF.Dialog.Signature
         protected const string PrefLastSelectedTabInSignatureDialog = "last_selected_tab_in_signature_dialog";
 
         [Register(".ctor", "()V", "")]
-        public SignatureDialogFragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe SignatureDialogFragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle means the Java object already exists and this constructor is
             // running for its managed peer, so creating a second Java instance is skipped.

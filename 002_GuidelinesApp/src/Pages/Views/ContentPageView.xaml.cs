@@ -32,7 +32,7 @@ namespace GuidelinesApp.Pages.Views
                 {
                     var service = new ContentService();
                     var getPageContent = await service.GetPageContentItemByIdAsync((int)contentType);
-                    if (getPageContent.Status == Status.Complete)
+                    if (getPageContent.Status == Status.Ok)
                     {
                         var localContent = await App.LocalDB.GetPageContentByIdAsync((int)contentType);
 

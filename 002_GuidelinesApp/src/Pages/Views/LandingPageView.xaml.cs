@@ -65,7 +65,7 @@ namespace GuidelinesApp.Pages.Views
                 {
                     if (VersionTracking.IsFirstLaunchEver || VersionTracking.IsFirstLaunchForCurrentBuild)
                     {
-                        if (pageContent == null)
+                        if (pageContent.Count == 0)
                         {
                             await Xamarin.Forms.Application.Current.MainPage.DisplayAlert("Network Issue", "Please connect to the internet!", "Ok");
                         }

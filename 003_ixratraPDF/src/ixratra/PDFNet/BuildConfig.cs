@@ -55,7 +55,7 @@ namespace ixratra.PDFNet {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.pdftron.pdfnet']/class[@name='BuildConfig']"
 		[Register (".ctor", "()V", "")]
-		public BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BuildConfig () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle that is already set means the Java peer exists, so no second instance is
 			// made.

@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace pdftron.PDF.Config {
+
+	/// <summary>Settings of the PDFViewCtrl (cache, rendering, layout).</summary>
+	[global::Android.Runtime.Register ("com/pdftron/pdf/config/PDFViewCtrlConfig", DoNotGenerateAcw=true)]
+	public class PDFViewCtrlConfig : global::Java.Lang.Object {
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/config/PDFViewCtrlConfig", typeof (PDFViewCtrlConfig));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>Wraps an existing Java object; transfer says who owns the reference.</summary>
+		protected PDFViewCtrlConfig (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace pdftron.PDF.Model {
+
+	/// <summary>The saved state of one viewer tab.</summary>
+	[global::Android.Runtime.Register ("com/pdftron/pdf/model/PdfViewCtrlTabInfo", DoNotGenerateAcw=true)]
+	public class PdfViewCtrlTabInfo : global::Java.Lang.Object {
+
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/model/PdfViewCtrlTabInfo", typeof (PdfViewCtrlTabInfo));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>Wraps an existing Java object; transfer says who owns the reference.</summary>
+		protected PdfViewCtrlTabInfo (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

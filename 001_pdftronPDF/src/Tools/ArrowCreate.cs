@@ -1,0 +1,32 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace pdftron.PDF.Tools {
+
+	/// <summary>The tool that draws an arrow.</summary>
+	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/ArrowCreate", DoNotGenerateAcw=true)]
+	public class ArrowCreate : global::pdftron.PDF.Tools.Tool {
+
+		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/tools/ArrowCreate", typeof (ArrowCreate));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		/// <summary>Wraps an existing Java object; transfer says who owns the reference.</summary>
+		protected ArrowCreate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

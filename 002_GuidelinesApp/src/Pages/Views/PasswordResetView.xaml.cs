@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace GuidelinesApp.Pages.Views
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class PasswordResetView : ContentView
+    {
+        public PasswordResetView()
+        {
+            // No BindingContext is set here; bindings use the login screen's view model.
+            InitializeComponent();
+        }
+    }
+}

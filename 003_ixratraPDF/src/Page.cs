@@ -1,0 +1,35 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace ixratra.PDF
+{
+	/// <summary>
+	/// Managed peer of a Java document page; passed through the tool layer, no method bound.
+	/// </summary>
+	[global::Android.Runtime.Register ("com/pdftron/pdf/Page", DoNotGenerateAcw=true)]
+	public class Page : global::Java.Lang.Object
+	{
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/Page", typeof (Page));
+
+		internal static IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected Page (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using GuidelinesApp.DB.Dto;
+using GuidelinesApp.Models;
+using GuidelinesApp.Services;
+using SQLite;
+using Telerik.XamarinForms.DataControls;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GuidelinesApp.Tests
+{
+    /// <summary>
+    /// What the job tests share: a fresh device, alerts recorded and answered, waiting for the app's
+    /// async handlers, and taps on buttons and list items as a user makes them.
+    /// </summary>
+    static class Jobs
+    {
+        public const int Ada = 1001;
+        public static readonly List<string> Alerts = new List<string>();
+        /// <summary>The answer a two-button alert gets.</summary>
+        public static bool Answer = true;
+        static readonly object subscriber = new object();
+
+        static Jobs()
+        {
+            MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert", (page, alert) =>
+            {
+                lock (Alerts) Alerts.Add($"{alert.Title}: {alert.Message}");
+                alert.Result.TrySetResult(Answer);
+            });
+        }
+
+        public static string Documents => Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+
+        /// <summary>An empty database, documents and preferences (bar the one-off migration done), and a new app with the menu.</summary>
+        public static async Task Fresh(bool signedIn = true)
+        {
+            _ = App.LocalDB; // makes the tables
+            var db = new SQLiteAsyncConnection(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GuidelinesLocalDB.db3"));
+            await db.DeleteAllAsync<DtoCustomer>();
+            await db.DeleteAllAsync<DtoCustomerGuideline>();
+            await db.DeleteAllAsync<DtoGuidelineLink>();
+            await db.DeleteAllAsync<DtoMemberInstitution>();
+            await db.DeleteAllAsync<DtoPageContent>();
+            foreach (string file in Directory.GetFiles(Documents).Where(f => f.EndsWith(".pdf") || f.EndsWith(".png")))
+                File.Delete(file);
+            File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Xamarin.Essentials", "preferences.json"));
+            Preferences.Set("IsProfessionalFlagUpdate", true);
+            lock (Alerts) Alerts.Clear();
+            Answer = true;
+            if (signedIn)
+                await App.LocalDB.InsertCustomerAsync(new DtoCustomer { CustomerId = Ada, IsSignedIn = true, LastLoggedIn = DateTime.Now, DeviceId = 1 });
+            new Application { MainPage = new MasterDetailPage { Master = new Pages.Menu(), Detail = new NavigationPage(new ContentPage()) } };
+        }
+
+        /// <summary>Shows page as the menu does.</summary>
+        public static T Show<T>(T page) where T : Page
+        {
+            Main.Detail = new NavigationPage(page);
+            return page;
+        }
+
+        /// <summary>Links synced, and the given ones downloaded (icon, PDF, active row) for the signed-in customer.</summary>
+        public static async Task Downloaded(params int[] linkIds)
+        {
+            await DataSynchronize.SyncGuidelineLinks();
+            var service = new GuidelineService();
+            foreach (int id in linkIds)
+            {
+                await service.GetGuidelineIconAsync((await App.LocalDB.GetGuidelineLinkByIdAsync(id)).FileManagerIconId.Value);
+                await service.GetGuidelineDocumentByIdAsync(id);
+                await App.LocalDB.InsertCustomerGuidelineAsync(new DtoCustomerGuideline { CustomerId = Ada, GuidelineLinkId = id, IsActive = true });
+            }
+        }
+
+        public static MasterDetailPage Main => (MasterDetailPage)Application.Current.MainPage;
+
+        public static Page Shown => ((NavigationPage)Main.Detail).CurrentPage;
+
+        public static bool Alerted(string text)
+        {
+            lock (Alerts) return Alerts.Any(a => a.Contains(text));
+        }
+
+        public static async Task Until(Func<bool> condition, string what)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(20); !condition(); await Task.Delay(20))
+                if (DateTime.Now > end)
+                    Assert.Fail($"timed out waiting for {what}; alerts: {string.Join(" | ", Alerts)}");
+        }
+
+        /// <summary>An x:Name field of a XAML page or view.</summary>
+        public static T Field<T>(object owner, string name) =>
+            (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+
+        public static IEnumerable<Element> All(Element root) =>
+            new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(All));
+
+        public static T Find<T>(Element root, string automationIdOrText) where T : Element =>
+            All(root).OfType<T>().First(e => e.AutomationId == automationIdOrText || (e as Button)?.Text == automationIdOrText);
+
+        public static void Tap(Element root, string automationIdOrText) => ((IButtonController)Find<Button>(root, automationIdOrText)).SendClicked();
+
+        public static void Type(Element root, string automationId, string text) => Find<Entry>(root, automationId).Text = text;
+
+        /// <summary>Taps the shown item of the list whose data matches.</summary>
+        public static void TapItem<T>(RadListView list, Func<T, bool> which) =>
+            list.Children.First(c => c.BindingContext is T item && which(item)).GestureRecognizers.OfType<TapGestureRecognizer>().Last().Command.Execute(null);
+
+        public static List<T> Items<T>(RadListView list) => list.GetDataView().Items.Cast<T>().ToList();
+    }
+}
