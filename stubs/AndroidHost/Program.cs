@@ -18,8 +18,9 @@ namespace AndroidHost
 
         static int Main()
         {
-            // Installed: the app's data folder exists.
+            // Installed: the app's data and documents folders exist.
             Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify));
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.DoNotVerify));
             // The head's main launcher activity, as the manifest names it.
             var launcher = typeof(MainActivity).Assembly.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
             var activity = (FormsAppCompatActivity)Activator.CreateInstance(launcher);
@@ -37,13 +38,22 @@ namespace AndroidHost
             }) { IsBackground = true }.Start();
 
             string last = null;
-            while (!quit)
+            do
             {
                 MainQueue.Pump(100);
-                var screen = Screen.Render(activity);
+                string screen;
+                try
+                {
+                    screen = Screen.Render(activity);
+                }
+                catch (InvalidOperationException)
+                {
+                    continue; // the app changed a view off the main thread while it was drawn: draw again
+                }
                 if (screen != last)
                     Console.WriteLine(last = screen);
             }
+            while (!quit);
             return 0;
         }
 

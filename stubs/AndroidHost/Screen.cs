@@ -1,7 +1,6 @@
 // Stand-in for the Android OS launching the app: what the screen shows (the page on top, drawn as text) and
 // what a finger can reach on it (buttons, tappable views, list rows, entries).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -26,17 +25,17 @@ namespace AndroidHost
         static StringBuilder text;
 
         /// <summary>The page on top: the top modal page, else the main page down through its shown children.</summary>
-        static Page TopPage(out MasterDetailPage menuHolder)
+        static Page TopPage(out FlyoutPage menuHolder)
         {
             menuHolder = null;
             var app = Application.Current;
             var page = app?.NavigationProxy.ModalStack.LastOrDefault() ?? app?.MainPage;
             while (page != null)
             {
-                if (page is MasterDetailPage md)
+                if (page is FlyoutPage md)
                 {
                     menuHolder = md;
-                    page = md.IsPresented ? md.Master : md.Detail;
+                    page = md.IsPresented ? md.Flyout : md.Detail;
                 }
                 else if (page is IPageContainer<Page> container && container.CurrentPage != null)
                     page = container.CurrentPage;
@@ -54,8 +53,8 @@ namespace AndroidHost
             if (page == null)
                 return "";
             text.Append($"=== {page.GetType().Name} \"{page.Title}\" ({activity.RequestedOrientation}) ===\n");
-            if (menuHolder != null && !menuHolder.IsPresented && menuHolder.Master != null)
-                Add($"[menu: {menuHolder.Master.Title}]", menuHolder.Master.Title, null, () => menuHolder.IsPresented = true);
+            if (menuHolder != null && !menuHolder.IsPresented && menuHolder.Flyout != null)
+                Add($"[menu: {menuHolder.Flyout.Title}]", menuHolder.Flyout.Title, null, () => menuHolder.IsPresented = true);
             foreach (var item in page.ToolbarItems)
                 Add($"[{item.Text}]", item.Text, item.AutomationId, ((IMenuItemController)item).Activate);
             var renderer = Platform.GetRenderer(page);

@@ -10,7 +10,7 @@ using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms.Platform.Android
 {
-    public class FormsAppCompatActivity : Activity
+    public class FormsAppCompatActivity : global::Android.Support.V7.App.AppCompatActivity
     {
         Platform platform;
 
@@ -95,9 +95,9 @@ namespace Xamarin.Forms.Platform.Android
             if (page == null)
                 return;
             pages.Add(page);
-            if (page is MasterDetailPage md)
+            if (page is FlyoutPage md)
             {
-                Collect(md.Master, pages);
+                Collect(md.Flyout, pages);
                 Collect(md.Detail, pages);
             }
             else if (page is IPageContainer<Page> container)
@@ -112,7 +112,7 @@ namespace Xamarin.Forms.Platform.Android
                 return true;
             }
             var root = modals.Count > 0 ? modals[modals.Count - 1] : application.MainPage;
-            if (root is MasterDetailPage md && md.IsPresented)
+            if (root is FlyoutPage md && md.IsPresented)
             {
                 md.IsPresented = false;
                 return true;

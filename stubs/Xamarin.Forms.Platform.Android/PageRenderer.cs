@@ -36,7 +36,10 @@ namespace Xamarin.Forms.Platform.Android
     /// <summary>The native view of a page: made when the page is shown, disposed when it leaves the screen.</summary>
     public class PageRenderer : global::Android.Views.ViewGroup, IVisualElementRenderer
     {
-        public PageRenderer(Context context) : base(context) { }
+        public PageRenderer(Context context) : base(context) { Context = context; }
+
+        /// <summary>The context it was made in: the activity.</summary>
+        public Context Context { get; }
 
         public Page Element { get; private set; }
 

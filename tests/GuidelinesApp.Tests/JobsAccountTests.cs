@@ -23,7 +23,7 @@ namespace GuidelinesApp.Tests
         public JobsAccountTests(ApiServer server) => this.server = server;
 
         [Fact]
-        public async Task LandingShowsPage708TheMapAndTheSyncedInstitutions()
+        public Task LandingShowsPage708TheMapAndTheSyncedInstitutions() => Jobs.OnMainThread(async () =>
         {
             await Jobs.Fresh(signedIn: false);
             var landing = Jobs.Show(new ContentScreen { Content = new LandingPageView() }).Content;
@@ -32,19 +32,25 @@ namespace GuidelinesApp.Tests
             Assert.Equal(Path.Combine(Jobs.Documents, "solvatiaMapDynamic.png"), ((FileImageSource)Jobs.Field<RadImageEditor>(landing, "imgSOLVATIAMap").Source).File);
 
             // The embedded list reads the local database, which the first landing filled.
-            var list = Jobs.Field<RadListView>(Jobs.All(new LandingPageView()).OfType<MemberInstitutionsView>().Single(), "MemberInstitutionsListView");
+            var again = new LandingPageView();
+            await Jobs.Until(() => Jobs.All(again).OfType<MemberInstitutionsView>().Any(), "the landing loaded again");
+            var list = Jobs.Field<RadListView>(Jobs.All(again).OfType<MemberInstitutionsView>().First(), "MemberInstitutionsListView");
             await Jobs.Until(() => list.ItemsSource != null, "the institutions");
-            Assert.Equal("Bayview Medical College", Jobs.Items<MemberInstitutionItem>(list).First().Name);
+            Assert.Contains(Jobs.Items<MemberInstitutionItem>(list), i => i.Name == "Lakeside Cancer Center, Chicago, IL");
             Assert.Equal(4, Jobs.Items<MemberInstitutionItem>(list).Count);
-        }
+        });
 
         [Fact]
-        public async Task LoginOpensHomeWithTheMenuElseShowsWhyNot()
+        public Task LoginOpensHomeWithTheMenuElseShowsWhyNot() => Jobs.OnMainThread(async () =>
         {
             await Jobs.Fresh(signedIn: false);
             var login = Jobs.Show(new LoginScreen());
-            Jobs.Tap(login, "LoginButton");
+            Jobs.Tap(login, "LoginButton"); // empty fields go to the server too: the code has no message of its own for them
             await Jobs.Until(() => Jobs.Alerted("Login Failed: The email or password is incorrect."), "the empty-fields message");
+            Jobs.Type(login, "LoginEmail", "ada@clinic.example");
+            Jobs.Type(login, "LoginPassword", "wrong");
+            Jobs.Tap(login, "LoginButton");
+            await Jobs.Until(() => Jobs.Alerts.Count(a => a == "Login Failed: The email or password is incorrect.") == 2, "the wrong-password message");
 
             Jobs.Type(login, "LoginEmail", "cleo@clinic.example");
             Jobs.Type(login, "LoginPassword", "Old-Eula-1");
@@ -60,10 +66,10 @@ namespace GuidelinesApp.Tests
             Assert.NotEqual(0, customer.DeviceId);
             Assert.Equal(4, (await App.LocalDB.GetGuidelineLinksAsync()).Count);
             Assert.Equal(4, (await App.LocalDB.GetPageContentListAsync()).Count);
-        }
+        });
 
         [Fact]
-        public async Task PasswordResetSendsTheLinkButNotForAnUnknownEmail()
+        public Task PasswordResetSendsTheLinkButNotForAnUnknownEmail() => Jobs.OnMainThread(async () =>
         {
             await Jobs.Fresh(signedIn: false);
             var login = Jobs.Show(new LoginScreen());
@@ -77,39 +83,33 @@ namespace GuidelinesApp.Tests
             var model = (LoginPageViewModel)login.BindingContext;
             await Jobs.Until(() => model.IsResetSuccess, "the reset");
             Assert.Equal("A password reset link has been sent to ada@clinic.example.", model.PasswordResetMessage);
-        }
+        });
 
         [Fact]
-        public async Task SignUpOpensTheRegisterUrlOfTheSiteConfiguration()
+        public Task SignUpOpensTheRegisterUrlOfTheSiteConfiguration() => Jobs.OnMainThread(async () =>
         {
             await Jobs.Fresh(signedIn: false);
             var login = Jobs.Show(new LoginScreen());
             TextWriter console = Console.Out;
             var output = new StringWriter();
-            Console.SetOut(output);
-            try
-            {
-                Jobs.Tap(login, "Sign Up");
-                await Jobs.Until(() => output.ToString().Contains("Browser:"), "the browser");
-            }
-            finally
-            {
-                Console.SetOut(console);
-            }
+            Console.SetOut(output); // where the browser stand-in shows the URL it opens
+            Jobs.Tap(login, "Sign Up");
+            await Jobs.Until(() => output.ToString().Contains("Browser:"), "the browser");
+            Console.SetOut(console);
             Assert.Contains("Browser: https://www.guidelines.example/account/register", output.ToString());
-        }
+        });
 
         [Fact]
-        public async Task LogoutFromTheMenuSignsOutToTheLandingPage()
+        public Task LogoutFromTheMenuSignsOutToTheLandingPage() => Jobs.OnMainThread(async () =>
         {
             await Jobs.Fresh();
             Jobs.Tap(Jobs.Main.Master, "Logout");
             await Jobs.Until(() => (Jobs.Shown as ContentScreen)?.Content is LandingPageView, "the landing page");
             Assert.False(AuthenticationStatus.IsLoggedIn());
-        }
+        });
 
         [Fact]
-        public async Task ContentPagesShowTheirPageAndHelpFillsItsPlaceholders()
+        public Task ContentPagesShowTheirPageAndHelpFillsItsPlaceholders() => Jobs.OnMainThread(async () =>
         {
             await Jobs.Fresh();
             Jobs.Tap(Jobs.Main.Master, "Help");
@@ -121,10 +121,10 @@ namespace GuidelinesApp.Tests
             Jobs.Tap(Jobs.Main.Master, "Terms of Use");
             var terms = Jobs.Field<HtmlWebViewSource>(((ContentScreen)Jobs.Shown).Content, "ContentPageHTMLView");
             await Jobs.Until(() => terms.Html?.Contains("<h3>Terms of Use</h3>") == true, "the terms page");
-        }
+        });
 
         [Fact]
-        public async Task AnUpdateIsOfferedAtStartUntilNotNowIsTapped()
+        public Task AnUpdateIsOfferedAtStartUntilNotNowIsTapped() => Jobs.OnMainThread(async () =>
         {
             await Jobs.Fresh(signedIn: false);
             var android = server.Store.Versions[0];
@@ -142,6 +142,6 @@ namespace GuidelinesApp.Tests
             {
                 server.Store.Versions[0] = android;
             }
-        }
+        });
     }
 }

@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Threading.Tasks;
 using GuidelinesApp.DB.Dto;
 using GuidelinesApp.Models;
@@ -18,31 +20,62 @@ using Xunit;
 
 namespace GuidelinesApp.Tests
 {
-    /// <summary>
-    /// What the job tests share: a fresh device, alerts recorded and answered, waiting for the app's
-    /// async handlers, and taps on buttons and list items as a user makes them.
-    /// </summary>
+    /// <summary>What the job tests share: a clean device, alerts recorded (and answered yes), waits, taps.</summary>
     static class Jobs
     {
         public const int Ada = 1001;
         public static readonly List<string> Alerts = new List<string>();
-        /// <summary>The answer a two-button alert gets.</summary>
-        public static bool Answer = true;
         static readonly object subscriber = new object();
+        static readonly MainThread main = new MainThread();
 
         static Jobs()
         {
+            DependencyService.Register<ISystemResourcesProvider, NoSystemResources>();
             MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert", (page, alert) =>
             {
                 lock (Alerts) Alerts.Add($"{alert.Title}: {alert.Message}");
-                alert.Result.TrySetResult(Answer);
+                alert.Result.TrySetResult(true);
             });
         }
 
-        public static string Documents => Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments);
+        /// <summary>Runs a test on the app's main thread, where the app's awaits come back to, as on a device; then cleans up.</summary>
+        public static async Task OnMainThread(Func<Task> test)
+        {
+            var started = new TaskCompletionSource<Task>();
+            main.Post(_ => started.SetResult(test()), null);
+            try
+            {
+                Task run = started.Task.Unwrap();
+                if (await Task.WhenAny(run, Task.Delay(60000)) != run)
+                    Assert.Fail("the main thread hangs");
+                await run;
+            }
+            finally
+            {
+                await Clean();
+            }
+        }
 
-        /// <summary>An empty database, documents and preferences (bar the one-off migration done), and a new app with the menu.</summary>
+        /// <summary>Made as a device has it.</summary>
+        public static string Documents => Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments, Environment.SpecialFolderOption.Create);
+
+        /// <summary>A clean device (the one-off migration done) and a new app with the menu.</summary>
         public static async Task Fresh(bool signedIn = true)
+        {
+            await Clean();
+            main.Crash = null;
+            Preferences.Set("IsProfessionalFlagUpdate", true);
+            lock (Alerts) Alerts.Clear();
+            if (signedIn)
+                await App.LocalDB.InsertCustomerAsync(new DtoCustomer { CustomerId = Ada, IsSignedIn = true, LastLoggedIn = DateTime.Now, DeviceId = 1 });
+            var app = new Application();
+            // A page queues its alerts until a platform shows it; here every main page counts as shown.
+            app.PropertyChanged += (s, e) => app.MainPage.IsPlatformEnabled = true;
+            app.MainPage = new MasterDetailPage { Master = new Pages.Menu(), Detail = new NavigationPage(new ContentPage()) };
+        }
+
+        /// <summary>An empty database, documents and preferences (also left for the tests after these).</summary>
+        public static async Task Clean()
         {
             _ = App.LocalDB; // makes the tables
             var db = new SQLiteAsyncConnection(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GuidelinesLocalDB.db3"));
@@ -54,22 +87,15 @@ namespace GuidelinesApp.Tests
             foreach (string file in Directory.GetFiles(Documents).Where(f => f.EndsWith(".pdf") || f.EndsWith(".png")))
                 File.Delete(file);
             File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Xamarin.Essentials", "preferences.json"));
-            Preferences.Set("IsProfessionalFlagUpdate", true);
-            lock (Alerts) Alerts.Clear();
-            Answer = true;
-            if (signedIn)
-                await App.LocalDB.InsertCustomerAsync(new DtoCustomer { CustomerId = Ada, IsSignedIn = true, LastLoggedIn = DateTime.Now, DeviceId = 1 });
-            new Application { MainPage = new MasterDetailPage { Master = new Pages.Menu(), Detail = new NavigationPage(new ContentPage()) } };
         }
 
-        /// <summary>Shows page as the menu does.</summary>
         public static T Show<T>(T page) where T : Page
         {
             Main.Detail = new NavigationPage(page);
             return page;
         }
 
-        /// <summary>Links synced, and the given ones downloaded (icon, PDF, active row) for the signed-in customer.</summary>
+        /// <summary>Links synced; the given ones downloaded (files, active row).</summary>
         public static async Task Downloaded(params int[] linkIds)
         {
             await DataSynchronize.SyncGuidelineLinks();
@@ -94,11 +120,10 @@ namespace GuidelinesApp.Tests
         public static async Task Until(Func<bool> condition, string what)
         {
             for (DateTime end = DateTime.Now.AddSeconds(20); !condition(); await Task.Delay(20))
-                if (DateTime.Now > end)
-                    Assert.Fail($"timed out waiting for {what}; alerts: {string.Join(" | ", Alerts)}");
+                if (DateTime.Now > end || main.Crash != null)
+                    Assert.Fail($"{main.Crash?.ToString() ?? "timed out"} waiting for {what}; alerts: {string.Join(" | ", Alerts)}");
         }
 
-        /// <summary>An x:Name field of a XAML page or view.</summary>
         public static T Field<T>(object owner, string name) =>
             (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
 
@@ -112,10 +137,43 @@ namespace GuidelinesApp.Tests
 
         public static void Type(Element root, string automationId, string text) => Find<Entry>(root, automationId).Text = text;
 
-        /// <summary>Taps the shown item of the list whose data matches.</summary>
         public static void TapItem<T>(RadListView list, Func<T, bool> which) =>
             list.Children.First(c => c.BindingContext is T item && which(item)).GestureRecognizers.OfType<TapGestureRecognizer>().Last().Command.Execute(null);
 
         public static List<T> Items<T>(RadListView list) => list.GetDataView().Items.Cast<T>().ToList();
+
+        /// <summary>One thread running what is posted to it in order, as a device's main looper; it keeps the first crash.</summary>
+        sealed class MainThread : SynchronizationContext
+        {
+            readonly BlockingCollection<(SendOrPostCallback, object)> work = new BlockingCollection<(SendOrPostCallback, object)>();
+            public Exception Crash;
+
+            public MainThread()
+            {
+                new Thread(() =>
+                {
+                    SetSynchronizationContext(this);
+                    foreach ((SendOrPostCallback callback, object state) in work.GetConsumingEnumerable())
+                    {
+                        try
+                        {
+                            callback(state);
+                        }
+                        catch (Exception e)
+                        {
+                            Crash ??= e;
+                        }
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public override void Post(SendOrPostCallback d, object state) => work.Add((d, state));
+        }
+
+        /// <summary>Asked for by a new Application: no system styles here.</summary>
+        class NoSystemResources : ISystemResourcesProvider
+        {
+            public IResourceDictionary GetSystemResources() => new ResourceDictionary();
+        }
     }
 }

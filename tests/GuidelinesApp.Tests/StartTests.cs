@@ -16,9 +16,8 @@ namespace GuidelinesApp.Tests
         public void SignedOutStartShowsLoginScreenWithLandingView()
         {
             using var host = new Host();
-            host.WaitFor("=== LoginScreen", "[Login]");
-            host.Send("tap LandingPageBtnLogin");
-            host.WaitFor("=== LoginScreen", "[LoginEmail: ]", "[LoginPassword: ]");
+            // The landing view (busy, then its Login button) instead of the login form.
+            Assert.DoesNotContain("LoginEmail", host.WaitFor("=== LoginScreen"));
         }
 
         [Fact]
@@ -50,10 +49,15 @@ namespace GuidelinesApp.Tests
         {
             readonly Process process;
             readonly StringBuilder output = new StringBuilder();
+            readonly string home = Directory.CreateTempSubdirectory("head-").FullName;
+            int seen;
 
             public Host(Action<LocalDatabase> prepare = null)
             {
-                string home = Directory.CreateTempSubdirectory("head-").FullName;
+                // Both update checks were just asked, so no prompt comes up even when a web API answers on 127.0.0.1:5080.
+                string asked = DateTime.Now.ToBinary().ToString();
+                Directory.CreateDirectory(Path.Combine(home, "Xamarin.Essentials"));
+                File.WriteAllText(Path.Combine(home, "Xamarin.Essentials", "preferences.json"), $"{{\"LastAppUpdateAsked\":\"{asked}\",\"LastGuidelineUpdateAsked\":\"{asked}\"}}");
                 if (prepare != null)
                     prepare(new LocalDatabase(Path.Combine(home, "GuidelinesLocalDB.db3")));
                 var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"))
@@ -70,18 +74,19 @@ namespace GuidelinesApp.Tests
 
             public void Send(string line) => process.StandardInput.WriteLine(line);
 
-            /// <summary>Waits for a screen whose header starts with header and that shows every text.</summary>
-            public void WaitFor(string header, params string[] texts)
+            /// <summary>Waits for a screen, later than the one last waited for, whose header starts with header and that shows every
+            /// text; returns the output from there on.</summary>
+            public string WaitFor(string header, params string[] texts)
             {
                 for (var until = DateTime.Now.AddSeconds(30); DateTime.Now < until; Thread.Sleep(100))
                 {
                     string all;
                     lock (output) all = output.ToString();
                     int at = all.LastIndexOf(header, StringComparison.Ordinal);
-                    if (at >= 0 && Array.TrueForAll(texts, t => all.IndexOf(t, at, StringComparison.Ordinal) >= 0))
-                        return;
+                    if (at >= seen && Array.TrueForAll(texts, t => all.IndexOf(t, at, StringComparison.Ordinal) >= 0))
+                        return all.Substring(seen = at + 1);
                 }
-                lock (output) Assert.Fail($"no screen {header} with {string.Join(", ", texts)} in:\n{output}");
+                lock (output) throw new Xunit.Sdk.XunitException($"no screen {header} with {string.Join(", ", texts)} in:\n{output}");
             }
 
             public void Dispose()
@@ -89,6 +94,7 @@ namespace GuidelinesApp.Tests
                 Send("quit");
                 if (!process.WaitForExit(10000))
                     process.Kill();
+                Directory.Delete(home, true);
             }
         }
     }

@@ -1,11 +1,17 @@
-// Stand-in for the Telerik UI for Xamarin control library (not served): RadBusyIndicator as a plain Forms ContentView.
+// Stand-in for the Telerik UI for Xamarin control library (not served): RadBusyIndicator as a plain Forms TemplatedView.
 using Xamarin.Forms;
 
 namespace Telerik.XamarinForms.Primitives
 {
     /// <summary>Shows its Content, or BusyContentTemplate while IsBusy.</summary>
-    public class RadBusyIndicator : ContentView
+    /// <remarks>A Content set after the busy template was applied would reach every presenter in it (through the
+    /// presenters' default binding to Content), so the template is applied anew when Content changes.</remarks>
+    [ContentProperty(nameof(Content))]
+    public class RadBusyIndicator : TemplatedView
     {
+        public static readonly BindableProperty ContentProperty = BindableProperty.Create(nameof(Content), typeof(View), typeof(RadBusyIndicator),
+            propertyChanged: (b, o, n) => ((RadBusyIndicator)b).Update(true));
+
         static readonly ControlTemplate ContentOnly = new ControlTemplate(() => new ContentPresenter());
 
         public static readonly BindableProperty IsBusyProperty = BindableProperty.Create(nameof(IsBusy), typeof(bool), typeof(RadBusyIndicator), false,
@@ -31,6 +37,8 @@ namespace Telerik.XamarinForms.Primitives
             Update();
         }
 
+        public View Content { get => (View)GetValue(ContentProperty); set => SetValue(ContentProperty, value); }
+
         public bool IsBusy { get => (bool)GetValue(IsBusyProperty); set => SetValue(IsBusyProperty, value); }
 
         public AnimationType AnimationType { get => (AnimationType)GetValue(AnimationTypeProperty); set => SetValue(AnimationTypeProperty, value); }
@@ -48,9 +56,19 @@ namespace Telerik.XamarinForms.Primitives
 
         public ControlTemplate BusyContentTemplate { get => (ControlTemplate)GetValue(BusyContentTemplateProperty); set => SetValue(BusyContentTemplateProperty, value); }
 
-        // The busy template (its TemplateBindings resolve against this view) replaces Content while busy.
-        void Update()
+        /// <summary>As a ContentView does under a template: Content gets this view's binding context.</summary>
+        protected override void OnBindingContextChanged()
         {
+            base.OnBindingContextChanged();
+            if (Content != null)
+                SetInheritedBindingContext(Content, BindingContext);
+        }
+
+        // The busy template (its TemplateBindings resolve against this view) replaces Content while busy.
+        void Update(bool reapply = false)
+        {
+            if (reapply)
+                ControlTemplate = null;
             ControlTemplate = IsBusy && BusyContentTemplate != null ? BusyContentTemplate : ContentOnly;
         }
     }

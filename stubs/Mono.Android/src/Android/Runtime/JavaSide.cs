@@ -19,7 +19,7 @@ namespace Android.Runtime
 	{
 		internal JavaObject (IntPtr handle, string className) { Handle = handle; ClassName = className; }
 		public IntPtr Handle { get; }
-		/// <summary>JNI class name, e.g. "com/pdftron/pdf/PDFViewCtrl" (for a class object, the class it stands for).</summary>
+		/// <summary>JNI class name, e.g. "android/os/Bundle" (for a class object, the class it stands for).</summary>
 		public string ClassName { get; }
 		public bool IsClass { get; internal set; }
 		/// <summary>Values set on it (setX, fluent builder calls, fields, listeners); object values as handles.</summary>
@@ -42,6 +42,8 @@ namespace Android.Runtime
 		static Dictionary<string, List<Type>> bindings;
 		static int bindingAssemblies;
 		static long next;
+		/// <summary>Managed members being called from Java on this thread: a call back to the same member goes to Java.</summary>
+		[ThreadStatic] static HashSet<(IntPtr, string)> inManaged;
 
 		/// <summary>The Java object behind a handle (null for 0 or an unknown handle).</summary>
 		public static JavaObject Get (IntPtr handle) => handle != IntPtr.Zero && objects.TryGetValue (handle, out var o) ? o : null;
@@ -54,6 +56,7 @@ namespace Android.Runtime
 		public static object Call (IntPtr handle, string name, string signature, params object [] args)
 		{
 			var ps = Params (signature);
+			args ??= new object [ps.Count];
 			var a = new object [ps.Count];
 			for (int i = 0; i < a.Length; i++)
 				a [i] = args [i] switch {
@@ -218,8 +221,15 @@ namespace Android.Runtime
 		{
 			lock (o)
 				o.Calls.Add (new JavaCall (name, sig, args));
-			if (virt && o.Peer != null && Connector (o.Peer.GetType (), name, sig) is Delegate d)
-				return As (CallManaged (d, o.Handle, args), Ret (sig));
+			var key = (o.Handle, name + sig);
+			if (virt && o.Peer != null && !(inManaged ??= new HashSet<(IntPtr, string)> ()).Contains (key) && Connector (o.Peer.GetType (), name, sig) is Delegate d) {
+				inManaged.Add (key);
+				try {
+					return As (CallManaged (d, o.Handle, args), Ret (sig));
+				} finally {
+					inManaged.Remove (key);
+				}
+			}
 			lock (o)
 				return Rules (o, name, sig, args, isStatic);
 		}
@@ -291,10 +301,13 @@ namespace Android.Runtime
 				o.Bag [id.Substring (0, id.IndexOf ('.'))] = value;
 		}
 
-		/// <summary>A static object field is an enum constant: one object per class and field, carrying the field's name.</summary>
+		/// <summary>A static object field is an enum constant: one object per class and field, carrying the field's name.
+		/// A String field is a plain value in the class object's bag.</summary>
 		internal static IntPtr StaticObjectField (string declaringClass, string id)
 		{
 			int dot = id.IndexOf ('.');
+			if (id.EndsWith (".Ljava/lang/String;", StringComparison.Ordinal))
+				return (IntPtr) GetField (ClassHandle (declaringClass), id);
 			return Constant (declaringClass, ClassOf (id.Substring (dot + 1)), id.Substring (0, dot));
 		}
 
@@ -398,7 +411,7 @@ namespace Android.Runtime
 			var asms = AppDomain.CurrentDomain.GetAssemblies ();
 			if (bindings == null || bindingAssemblies != asms.Length) {
 				var map = new Dictionary<string, List<Type>> ();
-				foreach (var a in asms.Where (a => a == typeof (JavaSide).Assembly || a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android"))) {
+				foreach (var a in asms.Where (a => a == typeof (JavaSide).Assembly || !a.IsDynamic && a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android"))) {
 					Type [] ts;
 					try { ts = a.GetTypes (); } catch (ReflectionTypeLoadException e) { ts = e.Types.Where (x => x != null).ToArray (); }
 					foreach (var t in ts.Where (x => x.IsClass && !x.IsAbstract && IsBinding (x))) {

@@ -1,11 +1,25 @@
 // Part of the stand-in for Android/Java (see README): java.io, java.nio, java.text, java.util, java.security and org.* types the bindings name.
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Java.IO
 {
 	[Register ("java/io/File", DoNotGenerateAcw = true)]
-	public class File : Java.Lang.Object { protected File (IntPtr h, JniHandleOwnership t) : base (h, t) { } }
+	public class File : Java.Lang.Object
+	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/io/File", typeof (File));
+		protected File (IntPtr h, JniHandleOwnership t) : base (h, t) { }
+
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe File (string pathname) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (JNIEnv.NewString (pathname));
+			SetHandle (_members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args).Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+		}
+	}
 }
 
 namespace Java.Nio

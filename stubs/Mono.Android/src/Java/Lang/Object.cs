@@ -42,6 +42,10 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T) JavaSide.PeerFor (handle, typeof (T));
 
+		/// <summary>Java's toString (an enum constant gives its name).</summary>
+		public override unsafe string ToString ()
+			=> handle == IntPtr.Zero ? base.ToString () : JNIEnv.GetString (_members.InstanceMethods.InvokeVirtualObjectMethod ("toString.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef) ?? base.ToString ();
+
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -53,7 +57,10 @@ namespace Java.Lang
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
 	public abstract class Enum : Object
 	{
+		static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Enum", typeof (Enum));
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public unsafe string Name () => JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[Register ("java/lang/Throwable", DoNotGenerateAcw = true)]
