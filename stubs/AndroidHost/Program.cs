@@ -15,6 +15,8 @@ namespace AndroidHost
     static class Program
     {
         static bool quit;
+        // When the app last did something (queued work or a new screen); input waits until it has settled.
+        static DateTime lastActivity = DateTime.Now;
 
         static int Main()
         {
@@ -32,6 +34,9 @@ namespace AndroidHost
                 while ((line = Console.ReadLine()) != null)
                 {
                     var command = line;
+                    while (DateTime.Now - lastActivity < TimeSpan.FromSeconds(1))
+                        Thread.Sleep(100);
+                    lastActivity = DateTime.Now;
                     MainQueue.Post(() => Run(activity, command));
                 }
                 MainQueue.Post(() => quit = true);
@@ -40,7 +45,8 @@ namespace AndroidHost
             string last = null;
             do
             {
-                MainQueue.Pump(100);
+                if (MainQueue.Pump(100))
+                    lastActivity = DateTime.Now;
                 string screen;
                 try
                 {
@@ -51,7 +57,10 @@ namespace AndroidHost
                     continue; // the app changed a view off the main thread while it was drawn: draw again
                 }
                 if (screen != last)
+                {
                     Console.WriteLine(last = screen);
+                    lastActivity = DateTime.Now;
+                }
             }
             while (!quit);
             return 0;
