@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -14,6 +13,7 @@ using Telerik.XamarinForms.DataControls;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -26,11 +26,9 @@ namespace GuidelinesApp.Tests
         public const int Ada = 1001;
         public static readonly List<string> Alerts = new List<string>();
         static readonly object subscriber = new object();
-        static readonly MainThread main = new MainThread();
 
         static Jobs()
         {
-            DependencyService.Register<ISystemResourcesProvider, NoSystemResources>();
             MessagingCenter.Subscribe<Page, AlertArguments>(subscriber, "Xamarin.SendAlert", (page, alert) =>
             {
                 lock (Alerts) Alerts.Add($"{alert.Title}: {alert.Message}");
@@ -42,7 +40,7 @@ namespace GuidelinesApp.Tests
         public static async Task OnMainThread(Func<Task> test)
         {
             var started = new TaskCompletionSource<Task>();
-            main.Post(_ => started.SetResult(test()), null);
+            MainQueue.Post(() => started.SetResult(test()));
             try
             {
                 Task run = started.Task.Unwrap();
@@ -63,7 +61,7 @@ namespace GuidelinesApp.Tests
         public static async Task Fresh(bool signedIn = true)
         {
             await Clean();
-            main.Crash = null;
+            TestSetup.Crash = null;
             Preferences.Set("IsProfessionalFlagUpdate", true);
             lock (Alerts) Alerts.Clear();
             if (signedIn)
@@ -120,8 +118,8 @@ namespace GuidelinesApp.Tests
         public static async Task Until(Func<bool> condition, string what)
         {
             for (DateTime end = DateTime.Now.AddSeconds(20); !condition(); await Task.Delay(20))
-                if (DateTime.Now > end || main.Crash != null)
-                    Assert.Fail($"{main.Crash?.ToString() ?? "timed out"} waiting for {what}; alerts: {string.Join(" | ", Alerts)}");
+                if (DateTime.Now > end || TestSetup.Crash != null)
+                    Assert.Fail($"{TestSetup.Crash?.ToString() ?? "timed out"} waiting for {what}; alerts: {string.Join(" | ", Alerts)}");
         }
 
         public static T Field<T>(object owner, string name) =>
@@ -142,38 +140,5 @@ namespace GuidelinesApp.Tests
 
         public static List<T> Items<T>(RadListView list) => list.GetDataView().Items.Cast<T>().ToList();
 
-        /// <summary>One thread running what is posted to it in order, as a device's main looper; it keeps the first crash.</summary>
-        sealed class MainThread : SynchronizationContext
-        {
-            readonly BlockingCollection<(SendOrPostCallback, object)> work = new BlockingCollection<(SendOrPostCallback, object)>();
-            public Exception Crash;
-
-            public MainThread()
-            {
-                new Thread(() =>
-                {
-                    SetSynchronizationContext(this);
-                    foreach ((SendOrPostCallback callback, object state) in work.GetConsumingEnumerable())
-                    {
-                        try
-                        {
-                            callback(state);
-                        }
-                        catch (Exception e)
-                        {
-                            Crash ??= e;
-                        }
-                    }
-                }) { IsBackground = true }.Start();
-            }
-
-            public override void Post(SendOrPostCallback d, object state) => work.Add((d, state));
-        }
-
-        /// <summary>Asked for by a new Application: no system styles here.</summary>
-        class NoSystemResources : ISystemResourcesProvider
-        {
-            public IResourceDictionary GetSystemResources() => new ResourceDictionary();
-        }
     }
 }
