@@ -34,7 +34,7 @@ namespace pdftron.PDF.Controls
 				__args [0] = new JniArgumentValue (p0);
 				// A null exception is passed as a zero handle, which Java receives as null. A
 				// non-null value passes its existing JNI handle without copying the Java object.
-				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) p1).Handle);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
 				// This keeps the managed wrapper reachable until the Java call has returned. If
