@@ -556,8 +556,7 @@ namespace pdftron.PDF.Controls
 			return new ITabHostListenerImplementor (this);
 		}
 		/// <summary>
-		/// Binds the Java class name to this managed type. It backs JniPeerMembers here and
-		/// java_class_ref in the invoker.
+		/// Binds the Java class name to this managed type. It backs JniPeerMembers here.
 		/// </summary>
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/pdftron/pdf/controls/PdfViewCtrlTabHostFragment", typeof (PdfViewCtrlTabHostFragment));
 	}
