@@ -111,11 +111,17 @@ namespace GuidelinesApp.Tests
             Assert.Empty(await App.LocalDB.GetDownloadedGuidelinesAsync());
         });
 
-        [Fact]
-        public Task ReloadOffersAServerUpdateWhoseNewFileReplacesTheOld() => Jobs.OnMainThread(async () =>
+        [Theory]
+        [InlineData(false, false)]
+        [InlineData(true, false)] // flagged by a sync that could not download it
+        [InlineData(true, true)] // an earlier update downloaded, not yet opened
+        public Task ReloadOffersAServerUpdateWhoseNewFileReplacesTheOld(bool updateAvailable, bool updateDownloaded) => Jobs.OnMainThread(async () =>
         {
             await Jobs.Fresh();
             await Jobs.Downloaded(101);
+            var stored = await App.LocalDB.GetGuidelineLinkByIdAsync(101);
+            (stored.IsUpdateAvailable, stored.IsUpdateDownloaded) = (updateAvailable, updateDownloaded);
+            await App.LocalDB.UpdateGuidelineLinkAsync(stored);
             File.WriteAllText(Path.Combine(Jobs.Documents, "breast.pdf"), "old");
             var links = server.Store.Links;
             var breast = links[0];
@@ -125,8 +131,8 @@ namespace GuidelinesApp.Tests
                 var home = Jobs.Show(new Home());
                 Jobs.Tap(home, "BtnHomeReloadAndroid");
                 var list = Jobs.Field<RadListView>(home, "HomeGuidelineListView");
-                await Jobs.Until(() => Jobs.Items<GuidelineListItem>(list).SingleOrDefault()?.IsUpdateAvailable == true, "the tile flagged");
-                Assert.True(Jobs.Alerted("Guideline Updates Available"));
+                await Jobs.Until(() => Jobs.Alerted("Guideline Updates Available") && !Jobs.Field<VisualElement>(home, "HomePageBusyIndicator").IsVisible, "the reload");
+                Assert.True(Jobs.Items<GuidelineListItem>(list).Single().IsUpdateAvailable);
                 Assert.Equal(File.ReadAllBytes(Path.Combine(server.Store.FilesDir, "breast.pdf")), File.ReadAllBytes(Path.Combine(Jobs.Documents, "breast.pdf")));
                 var link = await App.LocalDB.GetGuidelineLinkByIdAsync(101);
                 Assert.True(link.IsUpdateDownloaded);

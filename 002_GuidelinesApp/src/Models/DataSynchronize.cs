@@ -246,7 +246,10 @@ namespace GuidelinesApp.Models
 
                                 if (dbDownloadedGuidelineLink.IsUpdateAvailable)
                                 {
-                                    tempGuideline.IsUpdateAvailable = false;
+                                    tempGuideline.IsUpdateAvailable = dbDownloadedGuidelineLink.LastPublishedYear != guideline.LastPublishedYear
+                                        || dbDownloadedGuidelineLink.LastPublishedMajor != guideline.LastPublishedMajor;
+                                    // The server's copy is newer than the stored one, so an update downloaded earlier is out of date.
+                                    tempGuideline.IsUpdateDownloaded = false;
                                 }
                                 else
                                 {
