@@ -86,7 +86,7 @@ namespace GuidelinesApp.Tests
             Jobs.Tap(home, "BtnHomeDeleteFav");
             Jobs.TapItem<GuidelineListItem>(list, i => i.GuidelineLinkId == 201);
             Jobs.Tap(home, "BtnHomeRemoveFromFav");
-            Assert.Empty(Jobs.Items<GuidelineListItem>(list));
+            await Jobs.Until(() => Jobs.Items<GuidelineListItem>(list).Count == 0, "the favourite removed");
             Assert.False((await App.LocalDB.GetCustomerGuidelineAsync(201)).IsFavorite);
         });
 

@@ -178,7 +178,7 @@ namespace GuidelinesApp.Pages
         /// </summary>
         /// <param name="sender">object</param>
         /// <param name="e">EventArgs</param>
-        private void BtnRemoveFromFavorites_Clicked(object sender, EventArgs e)
+        private async void BtnRemoveFromFavorites_Clicked(object sender, EventArgs e)
         {
             // The option grids are swapped back first, so edit mode is left even if nothing was
             // ticked.
@@ -205,7 +205,7 @@ namespace GuidelinesApp.Pages
             }
 
             //Update favorites
-            App.LocalDB.UpdateCustomerGuidelinesAsync(updCustGuidelinesWithDateTime);
+            await App.LocalDB.UpdateCustomerGuidelinesAsync(updCustGuidelinesWithDateTime);
 
             // Same cast as in the delete handler; a binding context of another type leaves this
             // null.
