@@ -251,8 +251,8 @@ namespace GuidelinesApp.Pages
                 }
             }
 
-            // This throws when ItemsSource is still null, because Cast is applied to it directly.
-            NoItemsMessage.IsVisible = HomeGuidelineListView.ItemsSource.Cast<GuidelineListItem>().Count() <= 0;
+            // A null ItemsSource counts as an empty list here.
+            NoItemsMessage.IsVisible = HomeGuidelineListView.ItemsSource == null || HomeGuidelineListView.ItemsSource.Cast<GuidelineListItem>().Count() <= 0;
 
             // Ends the pull-to-refresh animation whatever branch ran above.
             HomeGuidelineListView.EndRefresh(false);
@@ -400,7 +400,7 @@ namespace GuidelinesApp.Pages
         {
             // Enters delete mode only when the current list has items; otherwise it shows an alert
             // and leaves the page unchanged.
-            if (HomeGuidelineListView.ItemsSource.Cast<GuidelineListItem>().Count() > 0)
+            if (HomeGuidelineListView.ItemsSource != null && HomeGuidelineListView.ItemsSource.Cast<GuidelineListItem>().Count() > 0)
             {
                 try
                 {
