@@ -76,7 +76,7 @@ namespace GuidelinesApp.Services.Implementation
                 }
                 catch (Exception ex)
                 {
-                    return new MobileAPIResponse<TResult>(JsonConvert.DeserializeObject<TResult>(""), Status.Exception, ex.Message);
+                    return new MobileAPIResponse<TResult>(default(TResult), Status.Exception, ex.Message);
                 }
             }
         }
@@ -99,12 +99,12 @@ namespace GuidelinesApp.Services.Implementation
                     }
                     else
                     {
-                        return new MobileAPIResponse<TResult>(JsonConvert.DeserializeObject<TResult>("0"), Status.Exception, response.ReasonPhrase);
+                        return new MobileAPIResponse<TResult>(default(TResult), Status.Exception, response.ReasonPhrase);
                     }
                 }
                 catch (Exception ex)
                 {
-                    return new MobileAPIResponse<TResult>(JsonConvert.DeserializeObject<TResult>("0"), Status.Exception, ex.Message);
+                    return new MobileAPIResponse<TResult>(default(TResult), Status.Exception, ex.Message);
                 }
             }
         }
