@@ -14,7 +14,7 @@ using Xunit;
 
 namespace GuidelinesApp.Tests
 {
-    /// <summary>Issue 5: landing, login, password reset, sign-up link, logout, content pages, app-update check.</summary>
+    /// <summary>Landing, login, password reset, sign-up link, logout, content pages, app-update check.</summary>
     [Collection("api")]
     public class JobsAccountTests
     {

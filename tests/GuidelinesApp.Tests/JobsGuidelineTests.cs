@@ -15,7 +15,7 @@ using Xunit;
 
 namespace GuidelinesApp.Tests
 {
-    /// <summary>Issue 6: download guidelines, Home tiles, view guideline, member institutions with map, data sync.</summary>
+    /// <summary>Download guidelines, Home tiles, view guideline, member institutions with map, data sync.</summary>
     [Collection("api")]
     public class JobsGuidelineTests
     {

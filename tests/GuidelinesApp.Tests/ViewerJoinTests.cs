@@ -12,7 +12,7 @@ using Xunit;
 
 namespace GuidelinesApp.Tests
 {
-    /// <summary>Issue 10: the head's GuidelineViewer renderer shows the tapped guideline in 001's tabbed viewer.</summary>
+    /// <summary>The head's GuidelineViewer renderer shows the tapped guideline in 001's tabbed viewer.</summary>
     [Collection("api")]
     public class ViewerJoinTests
     {

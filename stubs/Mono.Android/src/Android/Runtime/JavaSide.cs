@@ -216,7 +216,7 @@ namespace Android.Runtime
 			return name;
 		}
 
-		/// <summary>The one dispatcher: a managed peer answers what it implements; otherwise the rules of DESIGN.md.</summary>
+		/// <summary>The one dispatcher: a managed peer answers what it implements; otherwise Rules below.</summary>
 		static object Dispatch (JavaObject o, string name, string sig, object [] args, bool isStatic, bool virt)
 		{
 			lock (o)
