@@ -260,7 +260,7 @@ namespace GuidelinesApp.Pages
                 {
                     MobileAPIFileResponse<byte[]> downloadIconTask = await gs.GetGuidelineIconAsync(Convert.ToInt32(dbGuideline.FileManagerIconId), cts.Token);
 
-                    MobileAPIFileResponse<byte[]> downloadPDFTask = await gs.GetGuidelineDocumentByIdAsync(Convert.ToInt32(tappedListItem.GuidelineLinkId), cts.Token);
+                    MobileAPIFileResponse<byte[]> downloadPDFTask = await gs.GetGuidelineDocumentByIdAsync(tappedListItem.GuidelineLinkId, cts.Token);
 
                     if (downloadIconTask.Status == 0
                         && downloadPDFTask.Status == 0)

@@ -50,7 +50,7 @@ namespace GuidelinesApp.Services
             if (Models.Connection.IsInternetEnabled())
             {
                 Dictionary<string, string> queryStrings = new Dictionary<string, string>();
-                queryStrings.Add("name", Convert.ToString(name));
+                queryStrings.Add("name", name);
 
                 string apiEndpoint = GetEndpointUrl("/api/Common/GetSiteConfigValueByName", queryStrings);
 
@@ -68,7 +68,7 @@ namespace GuidelinesApp.Services
             if (Models.Connection.IsInternetEnabled())
             {
                 Dictionary<string, string> queryStrings = new Dictionary<string, string>();
-                queryStrings.Add("groupName", Convert.ToString(groupName));
+                queryStrings.Add("groupName", groupName);
 
                 string apiEndpoint = GetEndpointUrl("/api/Common/GetSiteConfigValueByGroupName", queryStrings);
 

@@ -86,7 +86,7 @@ namespace GuidelinesApp.Services
             {
                 string apiEndpoint = GetEndpointUrl("/api/Guidelines/GetGuidelineDocumentLengthByFileName");
                 Dictionary<string, string> queryStrings = new Dictionary<string, string>();
-                queryStrings.Add("fileName", Convert.ToString(fileName));                
+                queryStrings.Add("fileName", fileName);                
 
                 return await this.GetResourceAsync<int>(GetEndpointUrl("/api/Guidelines/GetGuidelineDocumentLengthByFileName", queryStrings));
             }
