@@ -12,7 +12,7 @@ namespace ixratra.PDF
 {
     public partial class PDFViewCtrl : global::Android.Views.ViewGroup
     {
-#if PDFVIEWCTRL_7_REPEATS // built from their fuller copies in PDFViewCtrl.8-12.cs
+#if PDFVIEWCTRL_REPEATED_EVENTARGS // built from their fuller copies in the listener pieces of PDFViewCtrl
         /// <summary>
         /// Values are nullable so an unset field reads as null rather than a misleading zero.
         /// </summary>
@@ -75,7 +75,7 @@ namespace ixratra.PDF
             public global::ixratra.PDF.Rect Position { get; set; }
         }
 
-#if PDFVIEWCTRL_7_REPEATS // built from their fuller copies in PDFViewCtrl.8-12.cs
+#if PDFVIEWCTRL_REPEATED_EVENTARGS // built from their fuller copies in the listener pieces of PDFViewCtrl
         public class TextSearchEndEventArgs : global::System.EventArgs
         {
 

@@ -373,7 +373,7 @@ namespace ixratra.PDF
 		}
 
 		/// <summary>
-		/// Every event of a double tap (down, move, up); true when it was handled. Its connector is in PDFViewCtrl.2.cs.
+		/// Every event of a double tap (down, move, up); true when it was handled. Its connector is in PDFViewCtrl.PageNavigation.cs.
 		/// </summary>
 		[Register ("onDoubleTapEvent", "(Landroid/view/MotionEvent;)Z", "GetOnDoubleTapEvent_Landroid_view_MotionEvent_Handler")]
 		protected virtual unsafe bool OnDoubleTapEvent (global::Android.Views.MotionEvent p0)
