@@ -388,7 +388,7 @@ namespace pdftron.PDF.Controls {
 				JNIEnv.CallVoidMethod (Handle, id_setViewerOverlayUIVisible_Z, __args);
 			}
 
-#if false // repeat of OnShowTabInfo in PdfViewCtrlTabFragment.18.cs, which is built
+#if false // repeat of OnShowTabInfo in PdfViewCtrlTabFragment.TabListenerInvoker.cs, which is built
 			public unsafe void OnShowTabInfo (string p0, string p1, string p2, int p3, int p4)
 			{
 				// Three Strings and then II for the two ints, returning void.
