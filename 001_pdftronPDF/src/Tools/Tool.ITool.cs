@@ -6,7 +6,7 @@ namespace pdftron.PDF.Tools {
 
 	/// <summary>
 	/// The base of every tool. This piece holds the class plumbing and the ToolManager.ITool
-	/// members; Tool.cs and Tool.2.cs hold the rest.
+	/// members; Tool.cs and Tool.SetupAndShow.cs hold the rest.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/pdftron/pdf/tools/Tool", DoNotGenerateAcw=true)]
 	public abstract partial class Tool {
@@ -32,7 +32,7 @@ namespace pdftron.PDF.Tools {
 		/// <summary>Wraps an existing Java object; transfer says who owns the reference.</summary>
 		protected Tool (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		/// <summary>The delegates behind the handlers of Tool.cs and Tool.2.cs, made on first use.</summary>
+		/// <summary>The delegates behind the handlers of Tool.cs and Tool.SetupAndShow.cs, made on first use.</summary>
 		static Delegate cb_canAddAnnotView_Lcom_pdftron_pdf_Annot_Lcom_pdftron_pdf_model_AnnotStyle_;
 		static Delegate cb_canAddRotateView_Lcom_pdftron_pdf_Annot_;
 		static Delegate cb_clearTargetPoint;

@@ -7,7 +7,7 @@ namespace pdftron.PDF.Tools {
 	public partial class ToolManager {
 
 		/// <summary>
-		/// The rest of the invokers of ToolManager.12.cs and ToolManager.Designer.cs: each gets its own
+		/// The rest of the invokers of ToolManager.AnnotationModificationListener.cs and ToolManager.Designer.cs: each gets its own
 		/// class table, so its methods are looked up on the listener's class, not on ToolManager's.
 		/// </summary>
 		internal partial class IAdvancedAnnotationListenerInvoker {
