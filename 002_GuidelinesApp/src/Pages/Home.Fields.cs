@@ -6,7 +6,7 @@ using Xamarin.Forms;
 namespace GuidelinesApp.Pages
 {
     /// <summary>
-    /// Named elements of Home (what XamlG would declare); Home.3's InitializeComponent assigns them.
+    /// Named elements of Home (what XamlG would declare); Home.Layout.cs's InitializeComponent assigns them.
     /// </summary>
     public partial class Home
     {

@@ -3,7 +3,7 @@ using Telerik.XamarinForms.DataControls.ListView;
 namespace GuidelinesApp.Pages.Views
 {
     /// <summary>
-    /// Cell of a Home guideline tile; its tree comes from Home's item template (Home.4).
+    /// Cell of a Home guideline tile; its tree comes from Home's item template (Home.DataTemplates.cs).
     /// </summary>
     public class GuidelineListItemView : ListViewTemplateCell
     {
