@@ -7,9 +7,11 @@ using System.Threading;
 using System.Threading.Tasks;
 using GuidelinesApp.DB.Dto;
 using GuidelinesApp.Models;
+using GuidelinesApp.Pages.Views;
 using GuidelinesApp.Services;
 using SQLite;
 using Telerik.XamarinForms.DataControls;
+using Telerik.XamarinForms.Primitives;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -76,6 +78,9 @@ namespace GuidelinesApp.Tests
         public static async Task Clean()
         {
             _ = App.LocalDB; // makes the tables
+            // The first use also builds the app's own main page, whose landing view syncs in the background; it ends first.
+            if (((NavigationPage)App.mainPage.Detail).CurrentPage is ContentPage { Content: LandingPageView landing })
+                await Until(() => !Field<RadBusyIndicator>(landing, "LandingPageBusyIndicator").IsBusy, "the app's own landing view");
             var db = new SQLiteAsyncConnection(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "GuidelinesLocalDB.db3"));
             await db.DeleteAllAsync<DtoCustomer>();
             await db.DeleteAllAsync<DtoCustomerGuideline>();
